@@ -938,7 +938,7 @@ namespace MainForm
                 Confige.db.UpdateData(strCmdText);
                 // Each removal from the collection is also logged in t_DelRecord with the collect
                 // type.
-                strCmdText = string.Format("insert into t_DelRecord(ques_id,user_id,del_time,del_type) values({0},{1},'{2}',{3})", table.questionid, Confige.user_id, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), (byte)EnumType.ENUM_C_TYPE.enum_Collect);
+                strCmdText = string.Format("insert into t_DelRecord(ques_id,user_id,del_time,del_type) values({0},{1},'{2}',{3})", table.questionid, Confige.user_id, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), (byte)DelDataType.Collect);
                 Confige.db.UpdateData(strCmdText);
                 button3.Text = "收藏";
                 table.issave = false;
@@ -1095,7 +1095,7 @@ namespace MainForm
         private void AnswerClick(object sender, EventArgs e)
         {
             // Each option label carries its checkbox in Tag, set in the constructor.
-            CheckBox cb = (CheckBox)((Label)sender).Tag;
+            CheckBox cb = (CheckBox)((System.Windows.Forms.Label)sender).Tag;
             if (cb.Enabled)
             {
                 cb.Checked = !cb.Checked;

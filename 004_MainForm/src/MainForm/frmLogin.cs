@@ -1,7 +1,7 @@
 namespace MainForm
 {
     using CustomItem;
-    using Helper;
+    using global::Helper;
     using MainForm.ucControls;
     using System;
     using System.ComponentModel;

@@ -182,6 +182,8 @@ namespace db
                 isLock = true;
                 dbCommand = dbConnection.CreateCommand();
                 dbCommand.CommandText = sqlQuery;
+                dbCommand.Parameters.AddWithValue("@km_id", (byte)MainForm.Confige.subject);
+                dbCommand.Parameters.AddWithValue("@user_id", MainForm.Confige.user_id);
                 reader = dbCommand.ExecuteReader();
                 while(reader.Read())
                 {
@@ -327,6 +329,57 @@ namespace db
             isLock = false;
             return null;
 
+        }
+
+        /// <summary>
+        /// 带参数执行更新语句
+        /// </summary>
+        public void UpdateData(String sql, params SQLiteParameter[] parameters)
+        {
+            while (isLock)
+            {
+                Application.DoEvents();
+            }
+            isLock = true;
+            try
+            {
+                dbCommand = dbConnection.CreateCommand();
+                dbCommand.CommandText = sql;
+                dbCommand.Parameters.AddRange(parameters);
+                dbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                isLock = false;
+            }
+        }
+
+        /// <summary>
+        /// 带参数查询数据表
+        /// </summary>
+        public DataTable GetDataTable(string sqlstr, params SQLiteParameter[] parameters)
+        {
+            while (isLock)
+            {
+                Application.DoEvents();
+            }
+            isLock = true;
+            try
+            {
+                DataTable dt = new DataTable();
+                dbCommand = dbConnection.CreateCommand();
+                dbCommand.CommandText = sqlstr;
+                dbCommand.Parameters.AddRange(parameters);
+                using (SQLiteDataAdapter sda = new SQLiteDataAdapter(dbCommand))
+                {
+                    sda.Fill(dt);
+                }
+                return dt;
+            }
+            finally
+            {
+                isLock = false;
+            }
         }
 
         //更新数据库    

@@ -3,7 +3,6 @@ using System.Media;
 using System.Windows.Forms;
 using Helper;
 
-using MainForm.win;
 using MainForm.Properties;
 
 namespace MainForm.ucControls

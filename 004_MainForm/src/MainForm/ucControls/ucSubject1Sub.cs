@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 namespace MainForm.ucControls
 {
+    using Helper = global::Helper;
     public partial class ucSubject1Sub : UserControl
     {
         private ChangeTabIndexDelegate changeTabIndex;

@@ -176,7 +176,7 @@ namespace MainForm.ucControls
             {
                 // The visit is recorded before the query runs, so it is logged even when the
                 // chapter turns out to be empty.
-                Confige.UserRecord(FormTabIndex.Subject1and4, Confige.IsCollect ? MehodDefine.Collect : MehodDefine.Wrong);
+                Confige.UserRecord(FormTabIndex.Subject1and4, Confige.IsCollect ? MehodDefine.OpenCollect : MehodDefine.OpenWrong);
                 // Clears the previous result set before replacing it, so the practice form never
                 // sees questions left over from another chapter.
                 if (Confige.temp != null)
