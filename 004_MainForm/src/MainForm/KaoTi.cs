@@ -799,7 +799,7 @@ namespace MainForm
                 if (!table.iswrong)
                 {
                     strCmdText = string.Format("insert into t_ques_wrong(ques_id,km_id,autocar_type,user_id,create_time) values({0},{1},{2},{3},'{4}')",
-                        table.questionid, table.km_ID, (byte)Confige.SelectCar, Confige.user_id, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                        table.questionid, table.km_ID, table.carType, Confige.user_id, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                     table.iswrong = true;
                     Confige.db.UpdateData(strCmdText);
                 }
@@ -926,7 +926,7 @@ namespace MainForm
             {
                 // The placeholders are out of order: user_id is argument 4 and the timestamp is
                 // argument 3.
-                strCmdText = string.Format("insert into t_ques_collects(ques_id,km_id,autocar_type,user_id,create_time) values({0},{1},{2},{4},'{3}')", table.questionid, table.km_ID, (byte)Confige.SelectCar, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Confige.user_id);
+                strCmdText = string.Format("insert into t_ques_collects(ques_id,km_id,autocar_type,user_id,create_time) values({0},{1},{2},{4},'{3}')", table.questionid, table.km_ID, table.carType, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), Confige.user_id);
                 Confige.db.UpdateData(strCmdText);
                 button3.Text = "取消收藏";
                 table.issave = true;

@@ -74,7 +74,7 @@ namespace MainForm.ucControls
 
             Confige.temp = Confige.db.GetDataSet(SQLHelper.Rule);
 
-            ShowKTFrom(Confige.SelectCarString + "   科目一 章节练习_道路交通安全法律,法规和规章!");
+            ShowKTFrom(sender, Confige.SelectCarString + "   科目一 章节练习_道路交通安全法律,法规和规章!");
 
         }
 
@@ -83,7 +83,7 @@ namespace MainForm.ucControls
             if (Confige.temp != null)
                 Confige.temp.Clear();
             Confige.temp = Confige.db.GetDataSet(SQLHelper.Signal);
-            ShowKTFrom(Confige.SelectCarString + "  科目一 章节练习_交通信号!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目一 章节练习_交通信号!");
 
         }
 
@@ -93,7 +93,7 @@ namespace MainForm.ucControls
             if (Confige.temp != null)
                 Confige.temp.Clear();
             Confige.temp = Confige.db.GetDataSet(SQLHelper.SafeDrive);
-            ShowKTFrom(Confige.SelectCarString + "  科目一 章节练习_安全行车、文明驾驶基础知识!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目一 章节练习_安全行车、文明驾驶基础知识!");
         }
 
         private void zjJSCZ_Click(object sender, EventArgs e)
@@ -102,7 +102,7 @@ namespace MainForm.ucControls
             if (Confige.temp != null)
                 Confige.temp.Clear();
             Confige.temp = Confige.db.GetDataSet(SQLHelper.Opterate);
-            ShowKTFrom(Confige.SelectCarString + "  科目一 章节练习_机动车驾驶操作相关基础知识!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目一 章节练习_机动车驾驶操作相关基础知识!");
         }
 
         //专题练习
@@ -119,14 +119,17 @@ namespace MainForm.ucControls
             {
                 Confige.temp = Confige.db.GetDataSet(SQLHelper.TruckTopic);
             }
-            ShowKTFrom(Confige.SelectCarString + "  科目一 章节练习_客车专题!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目一 章节练习_客车专题!");
         }
 
         /// <summary>
         /// 判断用户是否要继续上次记录
         /// </summary>
-        private void ShowKTFrom(string title)
+        private void ShowKTFrom(object sender, string title)
         {
+            // 章节练习按所点章节（按钮 Tag）保存和恢复做题位置
+            Confige.ChapterID = (int)((Control)sender).Tag;
+            Confige.Rec_S_T = "ch";
             Confige.UserRecord(FormTabIndex.Subject1and4, MehodDefine.prac_chapter);
             Confige.IsSaveRec = true;
             KaoTi FromKaoTi;

@@ -98,7 +98,7 @@ namespace MainForm.ucControls
             }
 
             Confige.temp = Confige.db.GetDataSet(SQLHelper.Illegal);
-            ShowKTFrom(Confige.SelectCarString + "  科目四 章节练习_违法行为综合判断与案例分析!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_违法行为综合判断与案例分析!");
         }
 
         private void userControl163_Click(object sender, EventArgs e)
@@ -110,7 +110,7 @@ namespace MainForm.ucControls
             }
 
             Confige.temp = Confige.db.GetDataSet(SQLHelper.SafeDrive);
-            ShowKTFrom(Confige.SelectCarString + "  科目四 章节练习_安全行车常识!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_安全行车常识!");
         }
 
         private void userControl162_Click(object sender, EventArgs e)
@@ -121,7 +121,7 @@ namespace MainForm.ucControls
             }
 
             Confige.temp = Confige.db.GetDataSet(SQLHelper.Signal);
-            ShowKTFrom(Confige.SelectCarString + "  科目四 章节练习_常见交通标志、标线和交通手势辨识!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_常见交通标志、标线和交通手势辨识!");
         }
 
         private void userControl161_Click(object sender, EventArgs e)
@@ -132,7 +132,7 @@ namespace MainForm.ucControls
             }
 
             Confige.temp = Confige.db.GetDataSet(SQLHelper.CultureDrive);
-            ShowKTFrom(Confige.SelectCarString + "  科目四 章节练习_驾驶职业道德和文明驾驶常识!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_驾驶职业道德和文明驾驶常识!");
         }
 
         private void userControl160_Click(object sender, EventArgs e)
@@ -143,7 +143,7 @@ namespace MainForm.ucControls
             }
 
             Confige.temp = Confige.db.GetDataSet(SQLHelper.BadWeather);
-            ShowKTFrom(Confige.SelectCarString + "  科目四 章节练习_恶劣气候和复杂道路条件下驾驶常识!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_恶劣气候和复杂道路条件下驾驶常识!");
         }
 
         private void userControl165_Click(object sender, EventArgs e)
@@ -154,7 +154,7 @@ namespace MainForm.ucControls
             }
 
             Confige.temp = Confige.db.GetDataSet(SQLHelper.Emergency);
-            ShowKTFrom(Confige.SelectCarString + "  科目四 章节练习_紧急情况下避险常识!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_紧急情况下避险常识!");
         }
 
         private void userControl166_Click(object sender, EventArgs e)
@@ -165,7 +165,7 @@ namespace MainForm.ucControls
             }
 
             Confige.temp = Confige.db.GetDataSet(SQLHelper.Accident);
-            ShowKTFrom(Confige.SelectCarString + "  科目四 章节练习_交通事故救护及常见危化品处置常识!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_交通事故救护及常见危化品处置常识!");
         }
 
         /// <summary>
@@ -177,8 +177,11 @@ namespace MainForm.ucControls
             return (value + "").Replace("'", "''");
         }
 
-        private void ShowKTFrom(string title)
+        private void ShowKTFrom(object sender, string title)
         {
+            // 章节练习按所点章节（按钮 Tag）保存和恢复做题位置
+            Confige.ChapterID = (int)((Control)sender).Tag;
+            Confige.Rec_S_T = "ch";
             // This step and the next run on every chapter click, even when the dialog is then
             // dismissed and no practice form opens.
             Confige.UserRecord(FormTabIndex.Subject1and4, MehodDefine.prac_chapter);

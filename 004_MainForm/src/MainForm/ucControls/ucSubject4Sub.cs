@@ -120,7 +120,7 @@ namespace MainForm.ucControls
             byte cartype = Confige.SelectCar == CarType.Car ? byte.Parse("1") : byte.Parse("3");
 
             count = (int)Confige.db.execute(string.Format("select count(*) from (select * from t_ques_collects where km_id = 4 and autocar_type = {0} and user_id = {1} group by ques_id)", cartype, Confige.user_id));
-            userControl197.Tag = string.Format("where a.id = d.ques_id and d.km_id = 4 and a.autocar_type = {0} and d.user_id = {1}", cartype, Confige.user_id);
+            userControl197.Tag = string.Format("where a.id = b.ques_id and b.km_id = 4 and a.autocar_type = {0} and b.user_id = {1}", cartype, Confige.user_id);
             userControl197.SQL = string.Format("delete from t_ques_collects where km_id = 4 and autocar_type = {0} and user_id = {1} ", cartype, Confige.user_id);
             userControl197.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl197.labeltext = string.Format("全部收藏    (共{0}题)", count);
