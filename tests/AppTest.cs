@@ -114,6 +114,13 @@ public static class Ui
         Invoke(control, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
     }
 
+    public static void Link(Control link)
+    {
+        LinkLabel label = (LinkLabel)link;
+        typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
+    }
+
     public static void MouseClickAt(Control control, System.Drawing.Point at)
     {
         Invoke(control, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0));
