@@ -103,6 +103,7 @@ public abstract class AppTest : IDisposable
 public static class Ui
 {
     private static Exception error;
+    private static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> pending = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
 
     public static void Click(Control control)
     {
@@ -167,6 +168,7 @@ public static class Ui
     {
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
         timer.Interval = 50;
+        pending.Add(timer);
         timer.Tick += delegate
         {
             Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
@@ -206,6 +208,11 @@ public static class Ui
 
     public static void CloseAll()
     {
+        foreach (System.Windows.Forms.Timer timer in pending)
+        {
+            timer.Dispose();
+        }
+        pending.Clear();
         foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
         {
             if (f != Confige.mainForm)

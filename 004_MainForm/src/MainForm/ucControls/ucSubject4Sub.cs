@@ -52,6 +52,8 @@ namespace MainForm.ucControls
             int count;
             // CarType.Car maps to 1, and every other CarType maps to 3.
             byte cartype = Confige.SelectCar == CarType.Car ? byte.Parse("1") : byte.Parse("3");
+            // 客车、货车的章节号为 40-46，比小车的 16-22 大 24
+            int chapterOffset = Confige.SelectCar == CarType.Car ? 0 : 24;
 
             // The "all" button has no chapter filter, so its count covers every chapter for this
             // car type and user.
@@ -61,47 +63,47 @@ namespace MainForm.ucControls
             userControl197.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl197.labeltext = string.Format("全部错题    (共{0}题)", count);
 
-            // Chapter ids 16 to 22 are each tied by hand to one button and one label text.
+            // Chapter ids 16 to 22 (40 to 46 for bus and truck) are each tied by hand to one button and one label text.
             // Changing an id means changing the label next to it.
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 16));
-            userControl192.Tag = string.Format(tagsql, cartype, 16);
-            userControl192.SQL = string.Format(deletesql, cartype, 16);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 16 + chapterOffset));
+            userControl192.Tag = string.Format(tagsql, cartype, 16 + chapterOffset);
+            userControl192.SQL = string.Format(deletesql, cartype, 16 + chapterOffset);
             userControl192.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl192.labeltext = string.Format("违法行为综合判断与案例分析    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 17));
-            userControl196.Tag = string.Format(tagsql, cartype, 17);
-            userControl196.SQL = string.Format(deletesql, cartype, 17);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 17 + chapterOffset));
+            userControl196.Tag = string.Format(tagsql, cartype, 17 + chapterOffset);
+            userControl196.SQL = string.Format(deletesql, cartype, 17 + chapterOffset);
             userControl196.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl196.labeltext = string.Format("安全行车常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 18));
-            userControl195.Tag = string.Format(tagsql, cartype, 18);
-            userControl195.SQL = string.Format(deletesql, cartype, 18);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 18 + chapterOffset));
+            userControl195.Tag = string.Format(tagsql, cartype, 18 + chapterOffset);
+            userControl195.SQL = string.Format(deletesql, cartype, 18 + chapterOffset);
             userControl195.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl195.labeltext = string.Format("常见交通标志、标线和交通手势辨识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 19));
-            userControl194.Tag = string.Format(tagsql, cartype, 19);
-            userControl194.SQL = string.Format(deletesql, cartype, 19);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 19 + chapterOffset));
+            userControl194.Tag = string.Format(tagsql, cartype, 19 + chapterOffset);
+            userControl194.SQL = string.Format(deletesql, cartype, 19 + chapterOffset);
             userControl194.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl194.labeltext = string.Format("驾驶职业道德和文明驾驶常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 20));
-            userControl193.Tag = string.Format(tagsql, cartype, 20);
-            userControl193.SQL = string.Format(deletesql, cartype, 20);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 20 + chapterOffset));
+            userControl193.Tag = string.Format(tagsql, cartype, 20 + chapterOffset);
+            userControl193.SQL = string.Format(deletesql, cartype, 20 + chapterOffset);
             userControl193.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl193.labeltext = string.Format("恶劣气候和复杂道路条件下驾驶常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 21));
-            userControl198.Tag = string.Format(tagsql, cartype, 21);
-            userControl198.SQL = string.Format(deletesql, cartype, 21);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 21 + chapterOffset));
+            userControl198.Tag = string.Format(tagsql, cartype, 21 + chapterOffset);
+            userControl198.SQL = string.Format(deletesql, cartype, 21 + chapterOffset);
             userControl198.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl198.labeltext = string.Format("紧急情况下避险常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 22));
-            userControl199.Tag = string.Format(tagsql, cartype, 22);
-            userControl199.SQL = string.Format(deletesql, cartype, 22);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 22 + chapterOffset));
+            userControl199.Tag = string.Format(tagsql, cartype, 22 + chapterOffset);
+            userControl199.SQL = string.Format(deletesql, cartype, 22 + chapterOffset);
             userControl199.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl199.labeltext = string.Format("交通事故救护及常见危化品处置常识    (共{0}题)", count);
         }
@@ -118,6 +120,8 @@ namespace MainForm.ucControls
 
             int count;
             byte cartype = Confige.SelectCar == CarType.Car ? byte.Parse("1") : byte.Parse("3");
+            // 客车、货车的章节号为 40-46，比小车的 16-22 大 24
+            int chapterOffset = Confige.SelectCar == CarType.Car ? 0 : 24;
 
             count = (int)Confige.db.execute(string.Format("select count(*) from (select * from t_ques_collects where km_id = 4 and autocar_type = {0} and user_id = {1} group by ques_id)", cartype, Confige.user_id));
             userControl197.Tag = string.Format("where a.id = b.ques_id and b.km_id = 4 and a.autocar_type = {0} and b.user_id = {1}", cartype, Confige.user_id);
@@ -125,45 +129,45 @@ namespace MainForm.ucControls
             userControl197.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl197.labeltext = string.Format("全部收藏    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 16));
-            userControl192.Tag = string.Format(tagsql, cartype, 16);
-            userControl192.SQL = string.Format(deletesql, cartype, 16);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 16 + chapterOffset));
+            userControl192.Tag = string.Format(tagsql, cartype, 16 + chapterOffset);
+            userControl192.SQL = string.Format(deletesql, cartype, 16 + chapterOffset);
             userControl192.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl192.labeltext = string.Format("违法行为综合判断与案例分析    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 17));
-            userControl196.Tag = string.Format(tagsql, cartype, 17);
-            userControl196.SQL = string.Format(deletesql, cartype, 17);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 17 + chapterOffset));
+            userControl196.Tag = string.Format(tagsql, cartype, 17 + chapterOffset);
+            userControl196.SQL = string.Format(deletesql, cartype, 17 + chapterOffset);
             userControl196.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl196.labeltext = string.Format("安全行车常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 18));
-            userControl195.Tag = string.Format(tagsql, cartype, 18);
-            userControl195.SQL = string.Format(deletesql, cartype, 18);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 18 + chapterOffset));
+            userControl195.Tag = string.Format(tagsql, cartype, 18 + chapterOffset);
+            userControl195.SQL = string.Format(deletesql, cartype, 18 + chapterOffset);
             userControl195.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl195.labeltext = string.Format("常见交通标志、标线和交通手势辨识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 19));
-            userControl194.Tag = string.Format(tagsql, cartype, 19);
-            userControl194.SQL = string.Format(deletesql, cartype, 19);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 19 + chapterOffset));
+            userControl194.Tag = string.Format(tagsql, cartype, 19 + chapterOffset);
+            userControl194.SQL = string.Format(deletesql, cartype, 19 + chapterOffset);
             userControl194.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl194.labeltext = string.Format("驾驶职业道德和文明驾驶常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 20));
-            userControl193.Tag = string.Format(tagsql, cartype, 20);
-            userControl193.SQL = string.Format(deletesql, cartype, 20);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 20 + chapterOffset));
+            userControl193.Tag = string.Format(tagsql, cartype, 20 + chapterOffset);
+            userControl193.SQL = string.Format(deletesql, cartype, 20 + chapterOffset);
             userControl193.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl193.labeltext = string.Format("恶劣气候和复杂道路条件下驾驶常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 21));
-            userControl198.Tag = string.Format(tagsql, cartype, 21);
-            userControl198.SQL = string.Format(deletesql, cartype, 21);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 21 + chapterOffset));
+            userControl198.Tag = string.Format(tagsql, cartype, 21 + chapterOffset);
+            userControl198.SQL = string.Format(deletesql, cartype, 21 + chapterOffset);
             userControl198.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl198.labeltext = string.Format("紧急情况下避险常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 22));
-            userControl199.Tag = string.Format(tagsql, cartype, 22);
-            userControl199.SQL = string.Format(deletesql, cartype, 22);
+            count = (int)Confige.db.execute(string.Format(countsql, cartype, 22 + chapterOffset));
+            userControl199.Tag = string.Format(tagsql, cartype, 22 + chapterOffset);
+            userControl199.SQL = string.Format(deletesql, cartype, 22 + chapterOffset);
             userControl199.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl199.labeltext = string.Format("交通事故救护及常见危化品处置常识    (共{0}题)", count);
         }
