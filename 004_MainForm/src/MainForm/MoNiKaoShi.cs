@@ -216,7 +216,7 @@ namespace MainForm
                 new SQLiteParameter("@all_num", questions.Count), new SQLiteParameter("@spend_time", spentSeconds),
                 new SQLiteParameter("@km_id", (byte)Confige.subject), new SQLiteParameter("@autocar_type", (byte)Confige.SelectCar),
                 new SQLiteParameter("@user_id", Confige.user_id), new SQLiteParameter("@create_time", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")),
-                new SQLiteParameter("@exam_type", (byte)ExamRecord.ExamType.general));
+                new SQLiteParameter("@exam_type", (object)(byte)ExamRecord.ExamType.general));
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)

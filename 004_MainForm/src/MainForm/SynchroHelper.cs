@@ -110,7 +110,7 @@ namespace MainForm
                 exam.km_id = Convert.ToByte(row["km_id"]);
                 exam.autocar_type = Convert.ToByte(row["autocar_type"]);
                 exam.user_id = Convert.ToInt16(row["user_id"]);
-                exam.create_time = row["create_time"].ToString();
+                exam.create_time = Convert.ToDateTime(row["create_time"]).ToString("yyyy-MM-dd HH:mm:ss");
                 exams.Add(exam);
             }
             if (SynchroHelper.UploadExam(exams).status == 1)
