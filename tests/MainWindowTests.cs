@@ -1,0 +1,131 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using CustomItem;
+using Helper;
+using MainForm;
+using MainForm.ucControls;
+using Xunit;
+
+public class MainWindowTests : AppTest
+{
+    private static RadioButton Choice(frmMain main, string text)
+    {
+        return Find<RadioButton>(main, "rb" + text);
+    }
+
+    /// <summary>
+    /// Mono's WebBrowser has no engine: Navigate does nothing and Document stays null, so a page
+    /// handler that goes on to Document.Focus() stops there with a NullReferenceException.
+    /// </summary>
+    private static void WithoutBrowserEngine(Action act)
+    {
+        Exception e = Record.Exception(act);
+        while (e is TargetInvocationException)
+        {
+            e = e.InnerException;
+        }
+        Assert.True(e == null || e is NullReferenceException, Convert.ToString(e));
+    }
+
+    private static void AssertPageShipped(string path)
+    {
+        Assert.True(File.Exists(Application.StartupPath + path), path);
+    }
+
+    [Fact]
+    public void TheMainWindowStartsOnTheHomePageAndKeepsItAcrossSubjectAndCar()
+    {
+        frmMain main = new frmMain();
+        Confige.mainForm = main;
+        main.Show();
+        ucSubject1and4 home = Page<ucSubject1and4>(main);
+        Assert.True(home.Visible);
+
+        Choice(main, "科目四").Checked = true;
+        Choice(main, "客车").Checked = true;
+
+        Assert.Equal(Subject.Four, Confige.subject);
+        Assert.Equal("科目四", Confige.subjectString);
+        Assert.Equal(CarType.Bus, Confige.SelectCar);
+        Assert.Equal("客车", Confige.SelectCarString);
+        Assert.True(home.Visible);
+        Ui.MouseClick(Find<PButton.myButton>(home, "btnZJLX"));
+        Assert.True(Page<ucSubject4Chapter>(main).Visible);
+        Ui.Click(Find<LinkLabel>(Page<ucSubject4Chapter>(main), "linkLabel1"));
+        Assert.True(home.Visible);
+        main.Hide();
+        Confige.mainForm = new Form();
+    }
+
+    [Fact]
+    public void TheSignPagesSwitchTheirMenuAndShipEveryPage()
+    {
+        frmMain main = new frmMain();
+        main.Show();
+        Ui.MouseClick(Find<PButton.myButton>(Page<ucSubject1and4>(main), "btnJTBZ"));
+        ucPicMark signs = Page<ucPicMark>(main);
+        Assert.True(signs.Visible);
+        UserControl1 first = Find<UserControl1>(signs, "userControl1110");
+        UserControl1 second = Find<UserControl1>(signs, "userControl11");
+        Assert.Equal(System.Drawing.Color.White, first.BackColor);
+
+        WithoutBrowserEngine(() => Ui.Click(second));
+
+        Assert.Equal(System.Drawing.Color.White, second.BackColor);
+        Assert.NotEqual(System.Drawing.Color.White, first.BackColor);
+        foreach (string page in new[] { "jl", "jg", "zl", "zlu", "lyq", "dlsg", "fz", "jzbx", "jgbx", "zsbx", "dlsgsl", "qtbx" })
+        {
+            AssertPageShipped("/data/jiaotongbiaozhi/jtbzdq/" + page + "/" + page + ".html");
+        }
+        Ui.Click(Find<LinkLabel>(signs, "linkLabel1"));
+        Assert.True(Page<ucSubject1and4>(main).Visible);
+    }
+
+    [Fact]
+    public void SubjectThreeShowsItsTopicsAndShipsEveryPage()
+    {
+        frmMain main = new frmMain();
+        main.Show();
+
+        WithoutBrowserEngine(() => Choice(main, "科目三").Checked = true);
+
+        ucSubject3 page = Page<ucSubject3>(main);
+        Assert.True(page.Visible);
+        Assert.Equal(System.Drawing.Color.White, Find<UserControl1>(page, "btnDT").BackColor);
+        WithoutBrowserEngine(() => Ui.Click(Find<UserControl1>(page, "btnKF")));
+        Assert.Equal(System.Drawing.Color.White, Find<UserControl1>(page, "btnKF").BackColor);
+        foreach (string name in new[] { "diaotoujiqiao", "koufenbiaozhun", "lukaokoujue", "zuohaoqibu", "kaoshiliucheng", "ruhetongguo", "wuzhaoyuanli", "yekaozhuyi" })
+        {
+            AssertPageShipped("/data/" + name + ".html");
+        }
+    }
+
+    [Fact]
+    public void TheLawAndTipsPagesOpenFromHomeAndAreRecorded()
+    {
+        frmMain main = new frmMain();
+        main.Show();
+        ucSubject1and4 home = Page<ucSubject1and4>(main);
+
+        Ui.MouseClick(Find<PButton.myButton>(home, "btnJTFG"));
+        Assert.False(home.Visible);
+        Ui.MouseClick(Find<PButton.myButton>(home, "btnGGMJ"));
+
+        Assert.Equal(1, Count("select count(*) from t_user_record where page = 'Role' and action = 'text_information'"));
+        Assert.Equal(1, Count("select count(*) from t_user_record where page = 'Tips' and action = 'text_information'"));
+        AssertPageShipped("/data/jiaotongfagui.html");
+        AssertPageShipped("/data/guoguanmiji.html");
+    }
+
+    [Fact]
+    public void AClickOnTheHomeBannerIsRecordedWithThePicturesName()
+    {
+        ucSubject1and4 home = new ucSubject1and4();
+
+        Ui.MouseClickSafe(Find<PictureBox>(Find<Banner.ucBanner>(home, "ucBanner1"), "pictureBox1"));
+
+        Assert.Equal(1, Count("select count(*) from t_user_record where action = '手机端'"));
+    }
+}
