@@ -46,6 +46,7 @@ public abstract class AppTest : IDisposable
         ConfigHelper.UpdateAppConfig("FirstUse", "1");
         ConfigHelper.UpdateAppConfig("ShowGif", "0");
         ConfigHelper.UpdateAppConfig("ShowAnswer", "0");
+        Ui.StartWatchdog();
     }
 
     public void Dispose()
@@ -104,6 +105,38 @@ public static class Ui
 {
     private static Exception error;
     private static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> pending = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
+
+    private static readonly System.Collections.Generic.Dictionary<Form, DateTime> modalSince = new System.Collections.Generic.Dictionary<Form, DateTime>();
+    private static System.Windows.Forms.Timer watchdog;
+
+    /// <summary>
+    /// Closes a modal dialog that no handler took within five seconds, and fails the test.
+    /// </summary>
+    public static void StartWatchdog()
+    {
+        if (watchdog != null)
+        {
+            return;
+        }
+        watchdog = new System.Windows.Forms.Timer();
+        watchdog.Interval = 500;
+        watchdog.Tick += delegate
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToArray())
+            {
+                if (!modalSince.ContainsKey(f))
+                {
+                    modalSince[f] = DateTime.Now;
+                }
+                else if (DateTime.Now - modalSince[f] > TimeSpan.FromSeconds(5))
+                {
+                    error = error ?? new Exception("unexpected dialog " + f.GetType().Name + " " + f.Text);
+                    f.Close();
+                }
+            }
+        };
+        watchdog.Start();
+    }
 
     public static void Click(Control control)
     {

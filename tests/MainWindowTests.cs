@@ -129,3 +129,30 @@ public class MainWindowTests : AppTest
         Assert.Equal(1, Count("select count(*) from t_user_record where action = '手机端'"));
     }
 }
+
+public class NoServiceTests : AppTest
+{
+    [Fact]
+    public void WithoutTheServiceLoginGetsTheNoReplyAnswerAndTheLeaderboardIsEmpty()
+    {
+        System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        probe.Start();
+        int closedPort = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+        probe.Stop();
+        ConfigHelper.UpdateAppConfig("ServerUrl", "http://127.0.0.1:" + closedPort + "/");
+        frmLogin login = new frmLogin();
+        login.Show();
+        Find<TextBox>(login, "txtUsername").Text = "someone@example.com";
+        Find<TextBox>(login, "txtPWD").Text = "pwd";
+        string seen = null;
+        Ui.OnMessageBox(text => seen = text);
+
+        Ui.MouseClick(Find<Control>(login, "btnLogin"));
+
+        Assert.Equal("服务器未响应", seen);
+        Assert.False(Confige.IsOnline);
+        frmMain main = new frmMain();
+        main.ChangeTab(FormTabIndex.LeaderBoard);
+        Assert.Null(Find<ucLeaderBoardItem>(main, "ucLeaderBoardItem1").Info);
+    }
+}

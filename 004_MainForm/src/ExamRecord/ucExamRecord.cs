@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -39,7 +40,7 @@ namespace ExamRecord
             lblName.Text = "考生：" + nick + "  " + record.sex;
             int seconds = int.Parse(record.time);
             lblDetail.Text = string.Format("车型：{0}\n考试时间：{1}\n用时：{2}分{3}秒\n题数：{4}\n答对：{5}\n答错：{6}\n正确率：{7}",
-                record.cartype, record.date, seconds / 60, seconds % 60, record.sum, record.rightnum, record.wrongnum, record.rightlv);
+                record.cartype, DateTime.Parse(record.date).ToString("yyyy-MM-dd HH:mm:ss"), seconds / 60, seconds % 60, record.sum, record.rightnum, record.wrongnum, record.rightlv);
             lblSource.Text = record.source + "分";
             // 90 分及以上为通过
             lblSource.ForeColor = record.source >= 90 ? Color.Green : Color.Red;
