@@ -19,12 +19,7 @@ namespace MainForm
 
         public frmForgetPWD(string userName)
         {
-            Text = "找回密码";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MaximizeBox = MinimizeBox = false;
-            ShowInTaskbar = false;
-            ClientSize = new Size(300, 190);
+            DialogForm.Setup(this, "找回密码", 190);
             DialogForm.AddField(this, "用户名", txtUser, 20);
             DialogForm.AddField(this, "新密码", txtPWD, 60);
             DialogForm.AddField(this, "确认密码", txtPWD2, 100);
@@ -64,12 +59,7 @@ namespace MainForm
 
         public frmRegister()
         {
-            Text = "注册";
-            FormBorderStyle = FormBorderStyle.FixedDialog;
-            StartPosition = FormStartPosition.CenterParent;
-            MaximizeBox = MinimizeBox = false;
-            ShowInTaskbar = false;
-            ClientSize = new Size(300, 230);
+            DialogForm.Setup(this, "注册", 230);
             DialogForm.AddField(this, "邮箱/手机", txtUser, 20);
             DialogForm.AddField(this, "昵称", txtNick, 60);
             DialogForm.AddField(this, "密码", txtPWD, 100);
@@ -101,6 +91,16 @@ namespace MainForm
     /// </summary>
     internal static class DialogForm
     {
+        public static void Setup(Form form, string title, int height)
+        {
+            form.Text = title;
+            form.FormBorderStyle = FormBorderStyle.FixedDialog;
+            form.StartPosition = FormStartPosition.CenterParent;
+            form.MaximizeBox = form.MinimizeBox = false;
+            form.ShowInTaskbar = false;
+            form.ClientSize = new Size(300, height);
+        }
+
         public static void AddField(Form form, string caption, TextBox box, int y)
         {
             Label label = new Label();
