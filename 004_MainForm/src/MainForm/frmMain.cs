@@ -19,6 +19,7 @@ namespace MainForm
         private readonly ucLogo logo = new ucLogo();
         private readonly LinkLabel lnkLogin = new LinkLabel();
         private readonly Label lblUser = new Label();
+        private readonly PictureBox picAvatar = new PictureBox();
         private readonly Panel strengthList = new Panel();
 
         public frmMain()
@@ -44,6 +45,11 @@ namespace MainForm
             lblUser.Location = new Point(680, 15);
             top.Controls.Add(lnkLogin);
             top.Controls.Add(lblUser);
+            picAvatar.Name = "picAvatar";
+            picAvatar.Location = new Point(640, 6);
+            picAvatar.Size = new Size(32, 32);
+            picAvatar.SizeMode = PictureBoxSizeMode.Zoom;
+            top.Controls.Add(picAvatar);
             AddChoices(top, 45, new[] { "科目一", "科目三", "科目四" }, SubjectChanged);
             AddChoices(top, 75, new[] { "小车", "货车", "客车" }, CarChanged);
 
@@ -104,8 +110,8 @@ namespace MainForm
         private void AddChoices(Control parent, int y, string[] names, EventHandler changed)
         {
             Panel group = new Panel();
-            group.Location = new Point(600, y);
-            group.Size = new Size(280, 24);
+            group.Location = new Point(580, y);
+            group.Size = new Size(330, 24);
             parent.Controls.Add(group);
             for (int i = 0; i < names.Length; i++)
             {
@@ -113,7 +119,7 @@ namespace MainForm
                 rb.Name = "rb" + names[i];
                 rb.Text = names[i];
                 rb.AutoSize = true;
-                rb.Location = new Point(i * 90, 0);
+                rb.Location = new Point(i * 110, 0);
                 rb.Checked = i == 0;
                 rb.CheckedChanged += changed;
                 group.Controls.Add(rb);
@@ -192,7 +198,7 @@ namespace MainForm
                     }
                     Confige.IsSaveRec = false;
                     Confige.temp = new List<QuestionTabel>(questions);
-                    KaoTi kaoTi = new KaoTi(Confige.SelectCarString + " " + Confige.subjectString + " 强化练习 难度" + level + "星");
+                    KaoTi kaoTi = new KaoTi(Confige.SelectCarString + " " + Confige.subjectString + " 强化练习 难度" + difficulty + "星");
                     kaoTi.StartPosition = FormStartPosition.CenterScreen;
                     kaoTi.ShowDialog();
                 };
@@ -279,6 +285,10 @@ namespace MainForm
                 {
                     lblUser.Text = Confige.user_nick + "  在线";
                     lnkLogin.Enabled = false;
+                    if (!string.IsNullOrEmpty(Confige.AvatarPath))
+                    {
+                        picAvatar.Image = Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(Confige.AvatarPath)));
+                    }
                     if (!subject3.Visible)
                     {
                         ChangeTab(FormTabIndex.Subject1and4);
