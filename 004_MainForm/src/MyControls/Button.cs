@@ -12,7 +12,16 @@ namespace MyControls
     {
         public delegate void ExcuteSql(string sql);
 
-        public event ExcuteSql executesql;
+        private ExcuteSql executesqlHandlers;
+
+        /// <summary>
+        /// 同一处理方法只登记一次：页面每次 Init 都会再登记一遍。
+        /// </summary>
+        public event ExcuteSql executesql
+        {
+            add { executesqlHandlers -= value; executesqlHandlers += value; }
+            remove { executesqlHandlers -= value; }
+        }
 
         private static readonly Color HoverBack = Color.FromArgb(220, 236, 246);
 
@@ -37,9 +46,9 @@ namespace MyControls
             lnkClear.Visible = false;
             lnkClear.LinkClicked += delegate
             {
-                if (executesql != null)
+                if (executesqlHandlers != null)
                 {
-                    executesql(SQL);
+                    executesqlHandlers(SQL);
                 }
             };
             Controls.Add(picIndex);

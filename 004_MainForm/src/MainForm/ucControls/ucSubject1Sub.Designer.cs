@@ -74,6 +74,7 @@ namespace MainForm.ucControls
             // 
             // userControl191
             // 
+            this.userControl191.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.userControl191.BackColor = System.Drawing.Color.FromArgb(243, 249, 252);
             this.userControl191.Count = null;
             this.userControl191.CtMaxSorce = 0;
@@ -105,6 +106,7 @@ namespace MainForm.ucControls
             // 
             // userControl184
             // 
+            this.userControl184.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.userControl184.BackColor = System.Drawing.Color.FromArgb(243, 249, 252);
             this.userControl184.Count = null;
             this.userControl184.CtMaxSorce = 0;
@@ -125,6 +127,7 @@ namespace MainForm.ucControls
             // 
             // userControl185
             // 
+            this.userControl185.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.userControl185.BackColor = System.Drawing.Color.FromArgb(243, 249, 252);
             this.userControl185.Count = null;
             this.userControl185.CtMaxSorce = 0;
@@ -145,6 +148,7 @@ namespace MainForm.ucControls
             // 
             // userControl188
             // 
+            this.userControl188.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.userControl188.BackColor = System.Drawing.Color.FromArgb(243, 249, 252);
             this.userControl188.Count = null;
             this.userControl188.CtMaxSorce = 0;
@@ -165,6 +169,7 @@ namespace MainForm.ucControls
             // 
             // userControl189
             // 
+            this.userControl189.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.userControl189.BackColor = System.Drawing.Color.FromArgb(243, 249, 252);
             this.userControl189.Count = null;
             this.userControl189.CtMaxSorce = 0;
@@ -185,6 +190,7 @@ namespace MainForm.ucControls
             // 
             // userControl190
             // 
+            this.userControl190.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.userControl190.BackColor = System.Drawing.Color.FromArgb(243, 249, 252);
             this.userControl190.Count = null;
             this.userControl190.CtMaxSorce = 0;
