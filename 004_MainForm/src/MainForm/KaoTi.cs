@@ -830,6 +830,11 @@ namespace MainForm
 
         private void SaveAnswerProgress(string answer)
         {
+            // Progress is kept only for the practices that keep their record (IsSaveRec).
+            if (!Confige.IsSaveRec)
+            {
+                return;
+            }
             string strCmdText = string.Empty;
             // Count first, then update or insert. There is one progress row per practice type,
             // subject, car type, question and user.

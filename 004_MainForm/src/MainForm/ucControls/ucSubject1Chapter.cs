@@ -119,7 +119,7 @@ namespace MainForm.ucControls
             {
                 Confige.temp = Confige.db.GetDataSet(SQLHelper.TruckTopic);
             }
-            ShowKTFrom(sender, Confige.SelectCarString + "  科目一 章节练习_客车专题!");
+            ShowKTFrom(sender, Confige.SelectCarString + "  科目一 章节练习_" + (Confige.SelectCar == CarType.Bus ? "客车专题" : "货车专题") + "!");
         }
 
         /// <summary>

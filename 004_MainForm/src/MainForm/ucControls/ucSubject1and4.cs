@@ -120,7 +120,7 @@ namespace MainForm.ucControls
 				Confige.IsSaveRec = true;
 				Confige.Rec_S_T = "s";
 				Confige.ChapterID = 0;
-				string text = Confige.SelectCarString + " " + Confige.subjectString + " 顺序练习!";
+				string text = Confige.subjectString + " 顺序练习!";
 				DataTable dataTable = Confige.db.GetDataTable("select * from t_answer_record where km_id = " + (byte)Confige.subject + " and create_uid = " + Confige.user_id + " and prac_type = '" + Confige.Rec_S_T + "'");
 				if (dataTable.Rows.Count > 0)
 				{
