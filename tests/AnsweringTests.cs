@@ -186,6 +186,11 @@ public class AnsweringTests : AppTest
     [Fact]
     public void SavedAnswersComeBackOnTheCardWhenPracticeReopens()
     {
+        Confige.Rec_S_T = "s";
+        KaoTi random = Open(SQLHelper.Rule);
+        Pick(random, "B");
+        random.Close();
+        Assert.Equal(0, Count("select count(*) from t_answer_progress"));
         Confige.IsSaveRec = true;
         Confige.Rec_S_T = "s";
         KaoTi k = Open(SQLHelper.Rule);

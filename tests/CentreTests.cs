@@ -25,10 +25,16 @@ public class CentreTests : AppTest
         k.Close();
     }
 
+    private static string title;
+
     private static int[] OpenRow(MyControls.Button row)
     {
         int[] ids = null;
-        Ui.OnDialog<KaoTi>(k => ids = Confige.temp.Select(q => q.questionid).ToArray());
+        Ui.OnDialog<KaoTi>(k =>
+        {
+            ids = Confige.temp.Select(q => q.questionid).ToArray();
+            title = Find<Label>(k, "titlelabel").Text;
+        });
         Ui.Click(row);
         Ui.Check();
         return ids;
@@ -47,6 +53,7 @@ public class CentreTests : AppTest
         AnswerWrong(SQLHelper.TruckTopic, 1);
         ucSubject1Sub centre = new ucSubject1Sub();
         centre.Init();
+        centre.Init();
         MyControls.Button all = Find<MyControls.Button>(centre, "userControl190");
         MyControls.Button rule = Find<MyControls.Button>(centre, "userControl191");
         MyControls.Button topic = Find<MyControls.Button>(centre, "userControl184");
@@ -59,6 +66,9 @@ public class CentreTests : AppTest
 
         Clear(rule);
 
+        // the page is shown (and Init run) again and again: the link still runs Delete once
+        System.Delegate handlers = (System.Delegate)typeof(MyControls.Button).GetField("executesqlHandlers", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(rule);
+        Assert.Single(handlers.GetInvocationList());
         Assert.Equal("道路交通安全法律,法规和规章    (共0题)", rule.labeltext);
         Assert.Equal("全部错题    (共1题)", all.labeltext);
         Assert.Equal(1, Count("select count(*) from t_DelRecord where ques_id = 1 and del_type = " + (byte)DelDataType.Wrong));
@@ -101,6 +111,7 @@ public class CentreTests : AppTest
         Assert.Equal(string.Format("难度4星    (共{0}题)", expected), level4.labeltext);
         int[] ids = OpenRow(level4);
         Assert.Equal(expected, ids.Length);
+        Assert.Equal("小车 科目一 强化练习 难度4星", title);
         Assert.All(Confige.temp, q => Assert.Equal(4, q.difficulty));
     }
 }

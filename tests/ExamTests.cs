@@ -143,6 +143,7 @@ public class OnlineTests : AppTest, IClassFixture<ServerFixture>
         Assert.Equal("小明  在线", Find<Label>(main, "lblUser").Text);
         Assert.Equal(name, ConfigHelper.GetAppConfig("LastLoginName"));
         Assert.True(File.Exists(Confige.AvatarPath));
+        Assert.NotNull(Find<PictureBox>(main, "picAvatar").Image);
         Assert.Equal(1, Count("select count(*) from t_user_record where page = 'LoginForm' and action = 'user_login'"));
     }
 
@@ -200,10 +201,11 @@ public class OnlineTests : AppTest, IClassFixture<ServerFixture>
     {
         frmMain main = new frmMain();
         RegisterAndLogin(main, "pwd");
+        Confige.subject = Subject.Four;
         Confige.SelectCar = CarType.Truck;
-        string insert = "insert into t_exam_record(right_num,wrong_num,all_num,spend_time,km_id,autocar_type,user_id,create_time) values({0},0,100,{1},1,2,{2},'{3}')";
-        Confige.db.UpdateData(string.Format(insert, 99, 100, Confige.user_id, "2019-06-01 08:00:00"));
-        Confige.db.UpdateData(string.Format(insert, 93, 300, Confige.user_id, "2026-06-01 08:00:00"));
+        string insert = "insert into t_exam_record(right_num,wrong_num,all_num,spend_time,km_id,autocar_type,user_id,create_time) values({0},0,50,{1},4,2,{2},'{3}')";
+        Confige.db.UpdateData(string.Format(insert, 49, 100, Confige.user_id, "2019-06-01 08:00:00"));
+        Confige.db.UpdateData(string.Format(insert, 43, 300, Confige.user_id, "2026-06-01 08:00:00"));
         File.Delete("users.xml");
         new MainForm.Helper.XMLHelper(Confige.user_id.ToString()).UpdateValue("tblExamUpdateTime", "2020-01-01 00:00:00");
 
@@ -211,8 +213,11 @@ public class OnlineTests : AppTest, IClassFixture<ServerFixture>
         main.ChangeTab(FormTabIndex.LeaderBoard);
 
         ucLeaderBoardItems board = Page<ucLeaderBoardItems>(main);
-        LeaderBoard first = Find<ucLeaderBoardItem>(board, "ucLeaderBoardItem1").Info;
-        Assert.Equal(93, first.right_num);
+        ucLeaderBoardItem row = Find<ucLeaderBoardItem>(board, "ucLeaderBoardItem1");
+        LeaderBoard first = row.Info;
+        Assert.Equal(43, first.right_num);
+        // the score column counts as the exam does: two points a question in subject four
+        Assert.Contains(row.Controls.Cast<Control>(), c => c.Text == "86");
         Assert.Equal("小明", first.user_info);
         Assert.Null(Find<ucLeaderBoardItem>(board, "ucLeaderBoardItem2").Info);
         Assert.Equal("2026-06-01 08:00:00", new MainForm.Helper.XMLHelper(Confige.user_id.ToString()).GetValue("tblExamUpdateTime"));

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CustomItem;
@@ -42,6 +43,7 @@ public class MainWindowTests : AppTest
         main.Show();
         ucSubject1and4 home = Page<ucSubject1and4>(main);
         Assert.True(home.Visible);
+        Assert.True(Choice(main, "科目一").Right < Choice(main, "科目三").Left && Choice(main, "科目三").Right < Choice(main, "科目四").Left);
 
         Choice(main, "科目四").Checked = true;
         Choice(main, "客车").Checked = true;
@@ -70,6 +72,8 @@ public class MainWindowTests : AppTest
         UserControl1 first = Find<UserControl1>(signs, "userControl1110");
         UserControl1 second = Find<UserControl1>(signs, "userControl11");
         Assert.Equal(System.Drawing.Color.White, first.BackColor);
+        Assert.Contains(first.labeltext, File.ReadAllText(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/jl/jl.html"));
+        Assert.Contains(second.labeltext, File.ReadAllText(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/jg/jg.html"));
 
         WithoutBrowserEngine(() => Ui.Click(second));
 
@@ -81,6 +85,21 @@ public class MainWindowTests : AppTest
         }
         Ui.Click(Find<LinkLabel>(signs, "linkLabel1"));
         Assert.True(Page<ucSubject1and4>(main).Visible);
+    }
+
+    [Fact]
+    public void EveryClearLinkOfTheSubjectOneCentreLiesInsideTheMainWindow()
+    {
+        Confige.SelectCar = CarType.Truck;
+        frmMain main = new frmMain();
+        main.Show();
+
+        main.ChangeTab(FormTabIndex.Subject1Collect);
+
+        foreach (LinkLabel link in Page<ucSubject1Sub>(main).Controls.Find("zjlxpanel", false)[0].Controls.OfType<MyControls.Button>().Select(row => row.Controls.OfType<LinkLabel>().Single()))
+        {
+            Assert.True(main.ClientRectangle.Contains(main.RectangleToClient(link.RectangleToScreen(link.ClientRectangle))), link.Parent.Name);
+        }
     }
 
     [Fact]

@@ -26,15 +26,18 @@ public class PracticeTests : AppTest
         return ids;
     }
 
+    private static string title;
+
     /// <summary>
     /// Opens a practice from a page, moves on `moves` questions, and returns the card's count and
-    /// the question index it opened at.
+    /// the question index it opened at; the window's title is kept in `title`.
     /// </summary>
     private static int[] Practise(System.Action open, int moves)
     {
         int[] seen = new int[2];
         Ui.OnDialog<KaoTi>(k =>
         {
+            title = Find<Label>(k, "titlelabel").Text;
             QuestionList card = Find<QuestionList>(k, "questionList");
             seen[0] = card.QuestionCount;
             seen[1] = card.SelectedIndex;
@@ -61,6 +64,7 @@ public class PracticeTests : AppTest
 
         int[] first = Practise(() => Ui.MouseClick(button), 2);
         Assert.Equal(12, first[0]);
+        Assert.Equal("小车   科目一 顺序练习!", title);
         Assert.Equal(BankIds("chapter_id in (12,13,14,15)"), Ids(Confige.temp));
 
         AnswerResume(DialogResult.No);
@@ -88,6 +92,7 @@ public class PracticeTests : AppTest
     public void SubjectOneChapterPracticeShowsTheCarTopicAndResumesEachChapterOnItsOwn()
     {
         Confige.SelectCar = CarType.Truck;
+        Confige.SelectCarString = "货车";
         ucSubject1Chapter page = new ucSubject1Chapter();
         page.Init();
         MyControls.Button topic = Find<MyControls.Button>(page, "zjZT");
@@ -95,6 +100,7 @@ public class PracticeTests : AppTest
         Assert.Equal("货车专题  (共3题)", topic.labeltext);
 
         Assert.Equal(3, Practise(() => Ui.Click(topic), 1)[0]);
+        Assert.Equal("货车  科目一 章节练习_货车专题!", title);
         Assert.Equal(BankIds("chapter_id = 23"), Ids(Confige.temp));
 
         // another chapter has no saved place, so it opens at its first question without asking
