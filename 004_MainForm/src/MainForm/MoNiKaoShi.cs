@@ -183,7 +183,15 @@ namespace MainForm
         }
 
         /// <summary>
-        /// 交卷：未答的题算错。科目一每题 1 分，科目四每题 2 分，90 分及以上合格。
+        /// 当前科目的得分：科目一每题 1 分，科目四每题 2 分（排行榜按同一算法显示分数）
+        /// </summary>
+        public static int Score(int right)
+        {
+            return Confige.subject == Subject.One ? right : right * 2;
+        }
+
+        /// <summary>
+        /// 交卷：未答的题算错。90 分及以上合格。
         /// </summary>
         private void HandIn()
         {
@@ -208,7 +216,7 @@ namespace MainForm
                 option.Enabled = false;
             }
             Controls["btnSubmit"].Enabled = false;
-            int score = Confige.subject == Subject.One ? right : right * 2;
+            int score = Score(right);
             lblResult.Text = string.Format("得分 {0} 分，{1}", score, score >= 90 ? "合格" : "不合格");
             lblResult.ForeColor = score >= 90 ? Color.Green : Color.Red;
             Confige.db.UpdateData("insert into t_exam_record(right_num,wrong_num,all_num,spend_time,km_id,autocar_type,user_id,create_time,exam_type) values(@right_num,@wrong_num,@all_num,@spend_time,@km_id,@autocar_type,@user_id,@create_time,@exam_type)",

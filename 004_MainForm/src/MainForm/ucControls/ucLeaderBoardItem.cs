@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace MainForm.ucControls
 {
     /// <summary>
-    /// 排行榜的一行：排名、昵称、分数（按模拟考试的算法：科目一每题 1 分，科目四每题 2 分）、用时。Info 为 null 时清空该行。
+    /// 排行榜的一行：排名、昵称、分数（MoNiKaoShi.Score）、用时。Info 为 null 时清空该行。
     /// </summary>
     public class ucLeaderBoardItem : UserControl
     {
@@ -45,7 +45,7 @@ namespace MainForm.ucControls
             {
                 info = value;
                 lblNick.Text = value == null ? string.Empty : value.user_info;
-                lblRight.Text = value == null ? string.Empty : (Confige.subject == global::Helper.Subject.One ? value.right_num : value.right_num * 2).ToString();
+                lblRight.Text = value == null ? string.Empty : MoNiKaoShi.Score(value.right_num).ToString();
                 int seconds;
                 lblTime.Text = value == null ? string.Empty : int.TryParse(value.spend_time, out seconds) ? (seconds / 60) + "分" + (seconds % 60) + "秒" : value.spend_time;
             }
