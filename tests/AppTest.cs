@@ -20,7 +20,7 @@ using Xunit;
 /// </summary>
 public abstract class AppTest : IDisposable
 {
-    private readonly string dbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+    protected readonly string dbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
 
     protected AppTest()
     {

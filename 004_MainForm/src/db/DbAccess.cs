@@ -67,16 +67,15 @@ namespace db
 
         public void OpenDB(string connectionString)
         {
-            // Open failures are swallowed, leaving dbConnection null or closed; the next query
-            // then throws instead.
+            // An open failure goes on to the caller, so it is not mistaken for a later query's error.
             try
             {
                 dbConnection = new SQLiteConnection(connectionString);
                 dbConnection.Open();                          
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                e.ToString();
+                throw;
             }
         }
 
@@ -115,10 +114,17 @@ namespace db
                 Application.DoEvents();
             }
             isLock = true;
-            dbCommand = dbConnection.CreateCommand();
-            dbCommand.CommandText = sqlQuery;
-            object o = dbCommand.ExecuteScalar();
-            isLock = false;
+            object o;
+            try
+            {
+                dbCommand = dbConnection.CreateCommand();
+                dbCommand.CommandText = sqlQuery;
+                o = dbCommand.ExecuteScalar();
+            }
+            finally
+            {
+                isLock = false;
+            }
             // Only a null scalar maps to 0. Any other value goes through int.Parse and must be
             // integer text.
             if (o == null)
@@ -137,10 +143,16 @@ namespace db
                 Application.DoEvents();
             }
             isLock = true;
-            dbCommand = dbConnection.CreateCommand();
-            dbCommand.CommandText = sqlQuery;
-            dbCommand.ExecuteNonQuery();
-            isLock = false;
+            try
+            {
+                dbCommand = dbConnection.CreateCommand();
+                dbCommand.CommandText = sqlQuery;
+                dbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                isLock = false;
+            }
         }
 
         /// <summary>   
@@ -156,10 +168,17 @@ namespace db
             }
             isLock = true;
             DataSet ds = new DataSet();
-            SQLiteDataAdapter sda = new SQLiteDataAdapter(sqlstr, dbConnection);
-            sda.Fill(ds);
-            sda.Dispose();
-            isLock = false;
+            try
+            {
+                using (SQLiteDataAdapter sda = new SQLiteDataAdapter(sqlstr, dbConnection))
+                {
+                    sda.Fill(ds);
+                }
+            }
+            finally
+            {
+                isLock = false;
+            }
             // Only the first result set is returned, so the query must produce at least one.
             return ds.Tables[0];
         }
@@ -256,6 +275,10 @@ namespace db
             }
             catch (Exception e)
             {
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 isLock = false;
                 MessageBox.Show(e.ToString());
             }
@@ -318,11 +341,16 @@ namespace db
                     jilu.exam_type = (ExamRecord.ExamType)byte.Parse(reader["exam_type"].ToString());
                     L.Add(jilu);
                 }
+                reader.Close();
                 isLock = false;
                 return L;
             }
             catch (Exception e)
             {
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 MessageBox.Show(e.ToString());
                 isLock = false;
             }
@@ -390,10 +418,16 @@ namespace db
                 Application.DoEvents();
             }
             isLock = true;
-            dbCommand = dbConnection.CreateCommand();
-            dbCommand.CommandText = sql;
-            dbCommand.ExecuteNonQuery();
-            isLock = false;
+            try
+            {
+                dbCommand = dbConnection.CreateCommand();
+                dbCommand.CommandText = sql;
+                dbCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                isLock = false;
+            }
         }
     }
 }
