@@ -85,6 +85,63 @@ public class AnswerCardTests
         Assert.Equal(0, card.QuestionCount);
         Assert.Equal(0, card.SelectedIndex);
     }
+
+    [Fact]
+    public void ANewCountDropsTheOldSelection()
+    {
+        QuestionList card = new QuestionList();
+        card.QuestionCount = 30;
+        card.SelectedIndex = 30;
+
+        card.QuestionCount = 5;
+
+        Assert.Equal(0, card.SelectedIndex);
+        Assert.Equal(2, card.SetSelected(2));
+        Assert.True(card[1].Selected);
+    }
+}
+
+public class PictureControlTests
+{
+    private static Bitmap Draw(Control control)
+    {
+        Bitmap bitmap = new Bitmap(control.Width, control.Height);
+        control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, control.Size));
+        return bitmap;
+    }
+
+    [Fact]
+    public void APanelsBorderIsDrawnOverItsFill()
+    {
+        MainForm.ucControls.ucPanel panel = new MainForm.ucControls.ucPanel();
+        panel.Size = new Size(100, 40);
+        panel.BGColor = Color.Blue;
+
+        Bitmap drawn = Draw(panel);
+
+        Color border = Color.FromArgb(146, 146, 146);
+        Assert.Equal(border, drawn.GetPixel(50, 0));
+        Assert.Equal(border, drawn.GetPixel(0, 20));
+        Assert.Equal(Color.Blue.ToArgb(), drawn.GetPixel(50, 20).ToArgb());
+    }
+
+    [Fact]
+    public void PlayingAStillPictureKeepsItShown()
+    {
+        Bitmap still = new Bitmap(4, 4);
+        using (Graphics g = Graphics.FromImage(still))
+        {
+            g.Clear(Color.Red);
+        }
+        MainForm.ucControls.ucAnimateImage animate = new MainForm.ucControls.ucAnimateImage();
+        animate.GIFImage = still;
+
+        animate.Play();
+
+        Assert.False(animate.IsPlaying);
+        Assert.Same(still, animate.BackgroundImage);
+        Assert.Equal(Color.Red.ToArgb(), Draw(animate).GetPixel(1, 1).ToArgb());
+    }
 }
 
 public class BannerTests

@@ -62,6 +62,8 @@ namespace datika
             }
             set
             {
+                // The new cells start unselected, so no old selection may point into them.
+                _index = 0;
                 if (value < 1)
                 {
                     _cell = null;
@@ -366,6 +368,13 @@ namespace datika
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                foreach (IDisposable gdi in new IDisposable[] { selectBrush, rightBrush, wrongBrush, normalBursh, rightPen, wrongPen, normalPen, normalFont, AnswerFont })
+                {
+                    gdi.Dispose();
+                }
             }
             base.Dispose(disposing);
         }

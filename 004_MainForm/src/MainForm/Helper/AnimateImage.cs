@@ -111,13 +111,19 @@ namespace MainForm.Helper
                     }
 
                     this.mLock = true;
-                    this.mIsPlay = true;
-                    this.mLoopCount = 0;
-                    // The handler is kept in a field so Stop passes the same delegate to
-                    // StopAnimate.
-                    this.frameHandler = new EventHandler(FrameChanged);
-                    ImageAnimator.Animate(this.image, this.frameHandler);
-                    this.mLock = false;
+                    try
+                    {
+                        this.mIsPlay = true;
+                        this.mLoopCount = 0;
+                        // The handler is kept in a field so Stop passes the same delegate to
+                        // StopAnimate.
+                        this.frameHandler = new EventHandler(FrameChanged);
+                        ImageAnimator.Animate(this.image, this.frameHandler);
+                    }
+                    finally
+                    {
+                        this.mLock = false;
+                    }
                 }
             }
             catch
@@ -138,12 +144,18 @@ namespace MainForm.Helper
                     }
 
                     this.mLock = true;
-                    this.mIsPlay = false;
-                    ImageAnimator.StopAnimate(this.image, this.frameHandler);
-                    // Rewinding leaves the image showing its first frame once stopped.
-                    this.image.SelectActiveFrame(this.frameDimension, 0);
-                    this.mCurrentFrame = 0;
-                    this.mLock = false;
+                    try
+                    {
+                        this.mIsPlay = false;
+                        ImageAnimator.StopAnimate(this.image, this.frameHandler);
+                        // Rewinding leaves the image showing its first frame once stopped.
+                        this.image.SelectActiveFrame(this.frameDimension, 0);
+                        this.mCurrentFrame = 0;
+                    }
+                    finally
+                    {
+                        this.mLock = false;
+                    }
                 }
             }
             catch
@@ -164,9 +176,15 @@ namespace MainForm.Helper
                     }
 
                     this.mLock = true;
-                    this.mCurrentFrame = 0;
-                    this.image.SelectActiveFrame(this.frameDimension, 0);
-                    this.mLock = false;
+                    try
+                    {
+                        this.mCurrentFrame = 0;
+                        this.image.SelectActiveFrame(this.frameDimension, 0);
+                    }
+                    finally
+                    {
+                        this.mLock = false;
+                    }
                 }
             }
             catch
@@ -194,8 +212,14 @@ namespace MainForm.Helper
                     Application.DoEvents();
                 }
                 this.mLock = true;
-                this.image.SelectActiveFrame(this.frameDimension, this.mCurrentFrame);
-                this.mLock = false;
+                try
+                {
+                    this.image.SelectActiveFrame(this.frameDimension, this.mCurrentFrame);
+                }
+                finally
+                {
+                    this.mLock = false;
+                }
                 // Subscribers receive the image itself as sender, not this object.
                 if (this.OnFrameChanged != null)
                     this.OnFrameChanged(this.image, e);

@@ -45,6 +45,8 @@ namespace MainForm.ucControls
                 _img = value;
                 m_CanAnimate = ImageAnimator.CanAnimate(value);
                 this.BackgroundImage = value;
+                // A still image has no frames, so none of a previous GIF's are drawn over it.
+                m_Frames = null;
                 if (m_CanAnimate)
                 {
                     /// Returns a specified property item from this image.
@@ -135,6 +137,11 @@ namespace MainForm.ucControls
             {
                 this.Stop();
             }
+            // A still image has no frames to play: it stays as the background picture.
+            if (!CanAnimate)
+            {
+                return;
+            }
             // Clears the static picture so it does not show beneath the frames drawn by hand.
             this.BackgroundImage = null;
 
@@ -166,12 +173,12 @@ namespace MainForm.ucControls
                         // Delays are stored in hundredths of a second, so a stored 5 gives a 50 ms
                         // sleep.
                         System.Threading.Thread.Sleep(m_FrameDelay[CurrentFrame] * 10);
-                        CurrentFrame++;
-                        // Wrapping back to frame 0 marks one full pass, which is counted in
+                        // The index wraps in one step, so the UI thread never reads one past the last
+                        // frame. Wrapping back to frame 0 marks one full pass, which is counted in
                         // LoopCount.
-                        if (CurrentFrame >= m_FrameCount)
+                        CurrentFrame = (CurrentFrame + 1) % m_FrameCount;
+                        if (CurrentFrame == 0)
                         {
-                            CurrentFrame = 0;
                             m_LoopCount++;
                         }
                     }
@@ -224,6 +231,8 @@ namespace MainForm.ucControls
 
         protected override void Dispose(bool disposing)
         {
+            // The worker is a foreground thread: it must end with the control.
+            Stop();
             if (disposing && (components != null))
             {
                 components.Dispose();

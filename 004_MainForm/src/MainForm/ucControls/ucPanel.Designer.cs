@@ -10,6 +10,11 @@ namespace MainForm.ucControls
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                borderPen.Dispose();
+                bgBrush.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -21,6 +21,7 @@ namespace MainForm.ucControls
             set
             {
                 bgColor = value;
+                bgBrush.Dispose();
                 bgBrush = new SolidBrush(bgColor);
                 Refresh();
             }
@@ -52,6 +53,15 @@ namespace MainForm.ucControls
             Graphics g = e.Graphics;
             g.SmoothingMode = SmoothingMode.HighQuality;
 
+            // Two overlapping rectangles cover a cross shape, and four quarter pies fill the
+            // corners it leaves out. The fill goes first so the border is drawn over it.
+            g.FillRectangle(bgBrush,borderLength-1,0,Width-borderLength * 2 +1,Height-1);
+            g.FillRectangle(bgBrush, 0, borderLength-1, Width-1, Height - borderLength * 2 + 1);
+            g.FillPie(bgBrush, 0, 0, borderLength * 2 +1, borderLength * 2 + 1, 180, 90);
+            g.FillPie(bgBrush, Width - borderLength * 2 - 1, 0, borderLength * 2, borderLength * 2, 270, 90);
+            g.FillPie(bgBrush, Width - borderLength * 2 - 1, Height - borderLength * 2 - 1, borderLength * 2, borderLength * 2, 0, 90);
+            g.FillPie(bgBrush, 0, Height - borderLength * 2 - 1, borderLength * 2, borderLength * 2, 90, 90);
+
             // The -1 keeps the right and bottom edges inside the control. With Width 100 and
             // borderLength 10, the top edge runs from x 10 to 89.
             g.DrawLine(borderPen,borderLength,0,Width-borderLength-1,0);
@@ -63,15 +73,6 @@ namespace MainForm.ucControls
             g.DrawArc(borderPen,Width-borderLength*2-1,0,borderLength*2,borderLength*2,270,90);
             g.DrawArc(borderPen,Width-borderLength*2-1,Height-borderLength*2-1,borderLength * 2,borderLength*2, 0, 90);
             g.DrawArc(borderPen,0,Height-borderLength*2-1,borderLength * 2,borderLength*2, 90, 90);
-
-            // Two overlapping rectangles cover a cross shape, and four quarter pies fill the
-            // corners it leaves out.
-            g.FillRectangle(bgBrush,borderLength-1,0,Width-borderLength * 2 +1,Height-1);
-            g.FillRectangle(bgBrush, 0, borderLength-1, Width-1, Height - borderLength * 2 + 1);
-            g.FillPie(bgBrush, 0, 0, borderLength * 2 +1, borderLength * 2 + 1, 180, 90);
-            g.FillPie(bgBrush, Width - borderLength * 2 - 1, 0, borderLength * 2, borderLength * 2, 270, 90);
-            g.FillPie(bgBrush, Width - borderLength * 2 - 1, Height - borderLength * 2 - 1, borderLength * 2, borderLength * 2, 0, 90);
-            g.FillPie(bgBrush, 0, Height - borderLength * 2 - 1, borderLength * 2, borderLength * 2, 90, 90);
 
             if (!string.IsNullOrEmpty(PanelText))
             {
