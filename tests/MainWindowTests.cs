@@ -16,20 +16,6 @@ public class MainWindowTests : AppTest
         return Find<RadioButton>(main, "rb" + text);
     }
 
-    /// <summary>
-    /// Mono's WebBrowser has no engine: Navigate does nothing and Document stays null, so a page
-    /// handler that goes on to Document.Focus() stops there with a NullReferenceException.
-    /// </summary>
-    private static void WithoutBrowserEngine(Action act)
-    {
-        Exception e = Record.Exception(act);
-        while (e is TargetInvocationException)
-        {
-            e = e.InnerException;
-        }
-        Assert.True(e == null || e is NullReferenceException, Convert.ToString(e));
-    }
-
     private static void AssertPageShipped(string path)
     {
         Assert.True(File.Exists(Application.StartupPath + path), path);
@@ -75,8 +61,10 @@ public class MainWindowTests : AppTest
         Assert.Contains(first.labeltext, File.ReadAllText(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/jl/jl.html"));
         Assert.Contains(second.labeltext, File.ReadAllText(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/jg/jg.html"));
 
-        WithoutBrowserEngine(() => Ui.Click(second));
+        // no page has loaded (Mono's WebBrowser never loads one): the click still goes on to its record
+        Ui.Click(second);
 
+        Assert.Equal(1, Count("select count(*) from t_user_record where page = 'Jtbz' and action = 'text_information'"));
         Assert.Equal(System.Drawing.Color.White, second.BackColor);
         Assert.NotEqual(System.Drawing.Color.White, first.BackColor);
         foreach (string page in new[] { "jl", "jg", "zl", "zlu", "lyq", "dlsg", "fz", "jzbx", "jgbx", "zsbx", "dlsgsl", "qtbx" })
@@ -108,13 +96,14 @@ public class MainWindowTests : AppTest
         frmMain main = new frmMain();
         main.Show();
 
-        WithoutBrowserEngine(() => Choice(main, "科目三").Checked = true);
+        Choice(main, "科目三").Checked = true;
 
         ucSubject3 page = Page<ucSubject3>(main);
         Assert.True(page.Visible);
         Assert.Equal(System.Drawing.Color.White, Find<UserControl1>(page, "btnDT").BackColor);
-        WithoutBrowserEngine(() => Ui.Click(Find<UserControl1>(page, "btnKF")));
+        Ui.Click(Find<UserControl1>(page, "btnKF"));
         Assert.Equal(System.Drawing.Color.White, Find<UserControl1>(page, "btnKF").BackColor);
+        Assert.Equal(1, Count("select count(*) from t_user_record where page = 'F2课程_Comment_Study' and action = 'text_information'"));
         foreach (string name in new[] { "diaotoujiqiao", "koufenbiaozhun", "lukaokoujue", "zuohaoqibu", "kaoshiliucheng", "ruhetongguo", "wuzhaoyuanli", "yekaozhuyi" })
         {
             AssertPageShipped("/data/" + name + ".html");

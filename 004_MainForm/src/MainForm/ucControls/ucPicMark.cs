@@ -54,77 +54,78 @@ namespace MainForm.ucControls
         /// <summary>
         /// All eleven category handlers take the same steps. They differ only in which page they
         /// load from data/jiaotongbiaozhi/jtbzdq under the startup folder.
+        /// Navigate is asynchronous: until a page has loaded there is no Document to focus.
         /// </summary>
         private void userControl1110_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/jl/jl.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl11_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/jg/jg.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl12_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/zl/zl.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl13_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/zlu/zlu.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl14_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/lyq/lyq.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl15_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/dlsg/dlsg.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl16_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/fz/fz.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl17_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/jzbx/jzbx.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl18_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/jgbx/jgbx.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl19_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/zsbx/zsbx.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl110_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/dlsgsl/dlsgsl.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
         private void userControl111_Click(object sender, EventArgs e)
         {
             webBrowser9.Navigate(Application.StartupPath + "/data/jiaotongbiaozhi/jtbzdq/qtbx/qtbx.html");
-            webBrowser9.Document.Focus();
+            webBrowser9.Document?.Focus();
             UserRecord();
         }
 

@@ -28,63 +28,64 @@ namespace MainForm.ucControls
             this.btnYK.setnorming();
 
             // The pages are read from the data folder under the startup path and must ship there.
+            // Navigate is asynchronous: until a page has loaded there is no Document to focus.
             webBrowser3.Navigate(Application.StartupPath + "/data/diaotoujiqiao.html");
-            webBrowser3.Document.Focus();
+            webBrowser3.Document?.Focus();
         }
 
         private void btnDT_Click(object sender, EventArgs e)
         {
             webBrowser3.Navigate(Application.StartupPath + "/data/diaotoujiqiao.html");
-            webBrowser3.Document.Focus();
+            webBrowser3.Document?.Focus();
             UserRecord();
         }
 
         private void btnKF_Click(object sender, EventArgs e)
         {
             webBrowser3.Navigate(Application.StartupPath + "/data/koufenbiaozhun.html");
-            webBrowser3.Document.Focus();
+            webBrowser3.Document?.Focus();
             UserRecord();
         }
 
         private void btnLK_Click(object sender, EventArgs e)
         {
             webBrowser3.Navigate(Application.StartupPath + "/data/lukaokoujue.html");
-            webBrowser3.Document.Focus();
+            webBrowser3.Document?.Focus();
             UserRecord();
         }
 
         private void btnQB_Click(object sender, EventArgs e)
         {
             webBrowser3.Navigate(Application.StartupPath + "/data/zuohaoqibu.html");
-            webBrowser3.Document.Focus();
+            webBrowser3.Document?.Focus();
             UserRecord();
         }
 
         private void btnMJ_Click(object sender, EventArgs e)
         {
             webBrowser3.Navigate(Application.StartupPath + "/data/kaoshiliucheng.html");
-            webBrowser3.Document.Focus();
+            webBrowser3.Document?.Focus();
             UserRecord();
         }
 
         private void btnJC_Click(object sender, EventArgs e)
         {
             webBrowser3.Navigate(Application.StartupPath + "/data/ruhetongguo.html");
-            webBrowser3.Document.Focus();
+            webBrowser3.Document?.Focus();
             UserRecord();
         }
 
         private void btnWZ_Click(object sender, EventArgs e)
         {
             webBrowser3.Navigate(Application.StartupPath + "/data/wuzhaoyuanli.html");
-            webBrowser3.Document.Focus();
+            webBrowser3.Document?.Focus();
             UserRecord();
         }
 
         private void btnYK_Click(object sender, EventArgs e)
         {
             webBrowser3.Navigate(Application.StartupPath + "/data/yekaozhuyi.html");
-            webBrowser3.Document.Focus();
+            webBrowser3.Document?.Focus();
             UserRecord();
         }
 
