@@ -50,6 +50,8 @@ namespace Banner
         {
             // All dots go grey first so that only one is white.
             InitIndex();
+            // Each resource read makes a new bitmap, so the one it replaces is released below.
+            System.Drawing.Image shown = pictureBox1.Image;
             switch (i % 4)
             {
                 case 0:
@@ -70,6 +72,10 @@ namespace Banner
                     break;
                 default:
                     break;
+            }
+            if (shown != null)
+            {
+                shown.Dispose();
             }
             i++;
 

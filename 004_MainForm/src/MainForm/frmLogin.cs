@@ -70,6 +70,7 @@ namespace MainForm
                 this.txtPWD.Text = pwd.userPWD;
             }
             this.showForm = null;
+            pwd.Dispose();
             form.Close();
         }
 
@@ -142,11 +143,13 @@ namespace MainForm
                         {
                             try
                             {
-                                WebClient client = new WebClient();
                                 // The avatar file is named after the user id, with no extension.
                                 // AvatarPath is set only after the download succeeds. A failed
                                 // download clears the avatar URL but does not stop the login.
-                                client.DownloadFile(data.user_avatar, Application.StartupPath + @"\data\" + data.id.ToString());
+                                using (WebClient client = new WebClient())
+                                {
+                                    client.DownloadFile(data.user_avatar, Application.StartupPath + @"\data\" + data.id.ToString());
+                                }
                                 Confige.AvatarPath = Application.StartupPath + @"\data\" + data.id.ToString();
                             }
                             catch

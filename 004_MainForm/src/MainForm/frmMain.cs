@@ -201,6 +201,7 @@ namespace MainForm
                     KaoTi kaoTi = new KaoTi(Confige.SelectCarString + " " + Confige.subjectString + " 强化练习 难度" + difficulty + "星");
                     kaoTi.StartPosition = FormStartPosition.CenterScreen;
                     kaoTi.ShowDialog();
+                    kaoTi.Dispose();
                 };
                 strengthList.Controls.Add(row);
             }

@@ -44,7 +44,7 @@ namespace MainForm.ucControls
                 this.zjZT.Tag = 23;
             }
             // Replaces the designer's fixed counts with live counts from t_questions.
-            zjAQFL.labeltext = "违法行为综合判断与案例分析  (共" + Confige.db.execute("select count(*) from t_questions where chapter_id = 12") + "题)";
+            zjAQFL.labeltext = "道路交通安全法律、法规和规章  (共" + Confige.db.execute("select count(*) from t_questions where chapter_id = 12") + "题)";
             this.zjAQFL.Tag = 12;
             zjJTXH.labeltext = "道路交通信号 （共" + Confige.db.execute("select count(*) from t_questions where chapter_id = 13") + "题)";
             this.zjJTXH.Tag = 13;
@@ -140,6 +140,7 @@ namespace MainForm.ucControls
             {
                 MsgBox msgbox = new MsgBox();
                 DialogResult result = msgbox.ShowDialog();
+                msgbox.Dispose();
                 // No resumes at the question saved in the first matching record. Yes deletes saved
                 // progress and starts from the beginning. Any other result opens no window,
                 // because of the return below.
@@ -149,6 +150,7 @@ namespace MainForm.ucControls
                     FromKaoTi = new KaoTi(title, int.Parse(dt.Rows[0]["ques_id"].ToString()));
                     FromKaoTi.StartPosition = FormStartPosition.CenterScreen;
                     FromKaoTi.ShowDialog();
+                    FromKaoTi.Dispose();
                 }
                 else if (result == DialogResult.Yes)
                 {
@@ -160,12 +162,14 @@ namespace MainForm.ucControls
                     FromKaoTi = new KaoTi(title);
                     FromKaoTi.StartPosition = FormStartPosition.CenterScreen;
                     FromKaoTi.ShowDialog();
+                    FromKaoTi.Dispose();
                 }
                 return;
             }
             FromKaoTi = new KaoTi(title);
             FromKaoTi.StartPosition = FormStartPosition.CenterScreen;
             FromKaoTi.ShowDialog();
+            FromKaoTi.Dispose();
         }
 
         /// <summary>

@@ -287,6 +287,7 @@ namespace MainForm.ucControls
                 KaoTi ct = new KaoTi(titleString);
                 ct.StartPosition = FormStartPosition.CenterScreen;
                 ct.ShowDialog();
+                ct.Dispose();
             }
         }
 

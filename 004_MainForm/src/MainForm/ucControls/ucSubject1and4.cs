@@ -124,12 +124,15 @@ namespace MainForm.ucControls
 				DataTable dataTable = Confige.db.GetDataTable("select * from t_answer_record where km_id = " + (byte)Confige.subject + " and create_uid = " + Confige.user_id + " and prac_type = '" + Confige.Rec_S_T + "'");
 				if (dataTable.Rows.Count > 0)
 				{
-					DialogResult dialogResult = new MsgBox().ShowDialog();
+					MsgBox msgBox = new MsgBox();
+					DialogResult dialogResult = msgBox.ShowDialog();
+					msgBox.Dispose();
 					if (dialogResult == DialogResult.No)
 					{
 						KaoTi kaoTi = new KaoTi(Confige.SelectCarString + "   " + text, int.Parse(dataTable.Rows[0]["ques_id"].ToString()));
 						kaoTi.StartPosition = FormStartPosition.CenterScreen;
 						kaoTi.ShowDialog();
+						kaoTi.Dispose();
 						return;
 					}
 					if (dialogResult == DialogResult.Yes)
@@ -145,6 +148,7 @@ namespace MainForm.ucControls
 						KaoTi kaoTi = new KaoTi(Confige.SelectCarString + "   " + text);
 						kaoTi.StartPosition = FormStartPosition.CenterScreen;
 						kaoTi.ShowDialog();
+						kaoTi.Dispose();
 						return;
 					}
 				}
@@ -153,6 +157,7 @@ namespace MainForm.ucControls
 					KaoTi kaoTi = new KaoTi(Confige.SelectCarString + "   " + text);
 					kaoTi.StartPosition = FormStartPosition.CenterScreen;
 					kaoTi.ShowDialog();
+					kaoTi.Dispose();
 				}
 			}
 		}
@@ -181,6 +186,7 @@ namespace MainForm.ucControls
 				KaoTi kaoTi = new KaoTi(text);
 				kaoTi.StartPosition = FormStartPosition.CenterScreen;
 				kaoTi.ShowDialog();
+				kaoTi.Dispose();
 			}
 		}
 
@@ -211,7 +217,9 @@ namespace MainForm.ucControls
 					int index = random.Next(0, Confige.temp.Count);
 					Confige.temp.RemoveAt(index);
 				}
-				new MoNiKaoShi("驾驶员" + Confige.subjectString + "考试").ShowDialog();
+				MoNiKaoShi exam = new MoNiKaoShi("驾驶员" + Confige.subjectString + "考试");
+				exam.ShowDialog();
+				exam.Dispose();
 				SynchroData.SyncExam();
 			}
 		}
@@ -233,7 +241,8 @@ namespace MainForm.ucControls
 			{
 				if (Confige.IsOnline)
 				{
-					Process.Start(string.Format("http://we.priribex.com/passport.php?do=Login&account={0}&password={1}&pc=1", Confige.user_nick, Confige.user_pwd));
+					// The password stays out of the address: browsers keep it in their history, servers in their logs.
+					Process.Start(string.Format("http://we.priribex.com/passport.php?do=Login&account={0}&pc=1", Confige.user_nick));
 				}
 				else
 				{

@@ -193,6 +193,7 @@ namespace MainForm.ucControls
             {
                 MainForm.ConfirmForm.MsgBox msg = new MainForm.ConfirmForm.MsgBox();
                 DialogResult result = msg.ShowDialog();
+                msg.Dispose();
                 // No resumes at the question id stored in the first matching row, and int.Parse
                 // throws if that column does not hold an integer. Yes clears saved progress and
                 // starts over. Any other result, such as closing the box, opens no practice form.
@@ -201,6 +202,7 @@ namespace MainForm.ucControls
                     KaoTi form = new KaoTi(title, int.Parse(dt.Rows[0]["ques_id"].ToString()));
                     form.StartPosition = FormStartPosition.CenterScreen;
                     form.ShowDialog();
+                    form.Dispose();
                 }
                 else if (result == DialogResult.Yes)
                 {
@@ -212,6 +214,7 @@ namespace MainForm.ucControls
                     KaoTi form = new KaoTi(title);
                     form.StartPosition = FormStartPosition.CenterScreen;
                     form.ShowDialog();
+                    form.Dispose();
                 }
             }
             else
@@ -219,6 +222,7 @@ namespace MainForm.ucControls
                 KaoTi form = new KaoTi(title);
                 form.StartPosition = FormStartPosition.CenterScreen;
                 form.ShowDialog();
+                form.Dispose();
             }
         }
         #endregion

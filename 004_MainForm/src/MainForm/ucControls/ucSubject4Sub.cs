@@ -202,6 +202,7 @@ namespace MainForm.ucControls
                 sub.StartPosition = FormStartPosition.CenterScreen;
                 sub.TopMost = true;
                 sub.ShowDialog();
+                sub.Dispose();
             }
         }
 
