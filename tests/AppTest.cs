@@ -20,7 +20,7 @@ using Xunit;
 /// </summary>
 public abstract class AppTest : IDisposable
 {
-    protected readonly string dbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+    private readonly string dbPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
 
     protected AppTest()
     {

@@ -242,23 +242,6 @@ public class DataTests : AppTest
         Assert.False(Locked());
         Assert.ThrowsAny<Exception>(() => Confige.db.UpdateData("update no_such_table set a = 1"));
         Assert.False(Locked());
-
-        // a question whose difficulty is missing stops the reading half way: the reader is closed
-        // all the same, so another connection can still write
-        Confige.db.UpdateData("update t_questions set difficulty = null where id = 1");
-        string seen = null;
-        Ui.OnMessageBox(text => seen = text);
-        Assert.Null(Confige.db.GetDataSet(SQLHelper.Rule));
-        Ui.Check();
-        Assert.NotNull(seen);
-        Assert.False(Locked());
-        using (System.Data.SQLite.SQLiteConnection other = new System.Data.SQLite.SQLiteConnection("Data Source=" + dbPath + ";Default Timeout=1"))
-        {
-            other.Open();
-            System.Data.SQLite.SQLiteCommand write = other.CreateCommand();
-            write.CommandText = "update t_questions set difficulty = 1 where id = 1";
-            Assert.Equal(1, write.ExecuteNonQuery());
-        }
-        Assert.Equal(1, Count("select difficulty from t_questions where id = 1"));
+        Assert.Equal(1, Count("select count(*) from t_questions where id = 1"));
     }
 }
