@@ -15,7 +15,7 @@ public class AnsweringTests : AppTest
 {
     private KaoTi Open(string sql)
     {
-        Confige.temp = Confige.db.GetDataSet(sql);
+        Confige.temp = Confige.db.GetQuestions(sql);
         KaoTi k = new KaoTi("练习");
         k.Show();
         return k;
@@ -160,7 +160,7 @@ public class AnsweringTests : AppTest
 
         Confige.subject = Subject.Four;
         KaoTi clip = Open(SQLHelper.SafeDrive);
-        AxShockwaveFlashObjects.AxShockwaveFlash player = Find<AxShockwaveFlashObjects.AxShockwaveFlash>(clip, "axWindowsMediaPlayer1");
+        AxShockwaveFlashObjects.AxShockwaveFlash player = Find<AxShockwaveFlashObjects.AxShockwaveFlash>(clip, "axShockwaveFlash1");
         Assert.True(player.Visible);
         Assert.True(player.IsPlaying);
         Assert.EndsWith("jikao_videos\\17.swf", player.Movie);

@@ -9,7 +9,7 @@ public class CentreTests : AppTest
 {
     private static void AnswerWrong(string sql, int index)
     {
-        Confige.temp = Confige.db.GetDataSet(sql);
+        Confige.temp = Confige.db.GetQuestions(sql);
         KaoTi k = new KaoTi("练习", Confige.temp[index].questionid);
         k.Show();
         string answer = Confige.temp[index].answer;
@@ -19,7 +19,7 @@ public class CentreTests : AppTest
 
     private static void Collect(string sql, int index)
     {
-        Confige.temp = Confige.db.GetDataSet(sql);
+        Confige.temp = Confige.db.GetQuestions(sql);
         KaoTi k = new KaoTi("练习", Confige.temp[index].questionid);
         Ui.Click(Find<System.Windows.Forms.Button>(k, "button3"));
         k.Close();
@@ -87,7 +87,7 @@ public class CentreTests : AppTest
         centre.Init();
         MyControls.Button all = Find<MyControls.Button>(centre, "userControl197");
         MyControls.Button illegal = Find<MyControls.Button>(centre, "userControl192");
-        int collected = Confige.db.GetDataSet(SQLHelper.Illegal)[2].questionid;
+        int collected = Confige.db.GetQuestions(SQLHelper.Illegal)[2].questionid;
 
         Assert.Equal("全部收藏    (共1题)", all.labeltext);
         Assert.Equal("违法行为综合判断与案例分析    (共1题)", illegal.labeltext);

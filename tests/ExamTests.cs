@@ -57,7 +57,7 @@ public class ExamTests : AppTest
     public void WhenTimeRunsOutTheExamIsHandedInAndSubjectFourScoresTwoAQuestion()
     {
         Confige.subject = Subject.Four;
-        Confige.temp = Confige.db.GetDataSet(SQLHelper.Question);
+        Confige.temp = Confige.db.GetQuestions(SQLHelper.Question);
         MoNiKaoShi exam = new MoNiKaoShi("考试");
         exam.Show();
         Find<CheckBox>(exam, "chkC").Checked = true;
@@ -236,7 +236,7 @@ public class DataTests : AppTest
     {
         Assert.ThrowsAny<Exception>(() => Confige.db.execute("select count(*) from no_such_table"));
         Assert.False(Locked());
-        Assert.ThrowsAny<Exception>(() => Confige.db.execute1("delete from no_such_table"));
+        Assert.ThrowsAny<Exception>(() => Confige.db.executeNonQuery("delete from no_such_table"));
         Assert.False(Locked());
         Assert.ThrowsAny<Exception>(() => Confige.db.GetDataTable("select * from no_such_table"));
         Assert.False(Locked());

@@ -70,7 +70,7 @@ namespace MainForm
             this.qued = new System.Windows.Forms.CheckBox();
             this.lblAnswerC = new System.Windows.Forms.Label();
             this.quec = new System.Windows.Forms.CheckBox();
-            this.axWindowsMediaPlayer1 = new AxShockwaveFlashObjects.AxShockwaveFlash();
+            this.axShockwaveFlash1 = new AxShockwaveFlashObjects.AxShockwaveFlash();
             this.lblAnswerB = new System.Windows.Forms.Label();
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.queb = new System.Windows.Forms.CheckBox();
@@ -89,7 +89,7 @@ namespace MainForm
             ((System.ComponentModel.ISupportInitialize)(this.picRightC)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picRightB)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picRightA)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.axWindowsMediaPlayer1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.axShockwaveFlash1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
             this.SuspendLayout();
             // 
@@ -570,7 +570,7 @@ namespace MainForm
             this.ucPanel1.Controls.Add(this.qued);
             this.ucPanel1.Controls.Add(this.lblAnswerC);
             this.ucPanel1.Controls.Add(this.quec);
-            this.ucPanel1.Controls.Add(this.axWindowsMediaPlayer1);
+            this.ucPanel1.Controls.Add(this.axShockwaveFlash1);
             this.ucPanel1.Controls.Add(this.lblAnswerB);
             this.ucPanel1.Controls.Add(this.pictureBox2);
             this.ucPanel1.Controls.Add(this.queb);
@@ -703,14 +703,14 @@ namespace MainForm
             this.quec.UseVisualStyleBackColor = false;
             this.quec.CheckedChanged += new System.EventHandler(this.DanXuan);
             // 
-            // axWindowsMediaPlayer1
+            // axShockwaveFlash1
             // 
-            this.axWindowsMediaPlayer1.Enabled = true;
-            this.axWindowsMediaPlayer1.Location = new System.Drawing.Point(525, 2);
-            this.axWindowsMediaPlayer1.Name = "axWindowsMediaPlayer1";
-            this.axWindowsMediaPlayer1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("axWindowsMediaPlayer1.OcxState")));
-            this.axWindowsMediaPlayer1.Size = new System.Drawing.Size(330, 195);
-            this.axWindowsMediaPlayer1.TabIndex = 20;
+            this.axShockwaveFlash1.Enabled = true;
+            this.axShockwaveFlash1.Location = new System.Drawing.Point(525, 2);
+            this.axShockwaveFlash1.Name = "axShockwaveFlash1";
+            this.axShockwaveFlash1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("axShockwaveFlash1.OcxState")));
+            this.axShockwaveFlash1.Size = new System.Drawing.Size(330, 195);
+            this.axShockwaveFlash1.TabIndex = 20;
             // 
             // lblAnswerB
             // 
@@ -814,7 +814,7 @@ namespace MainForm
             ((System.ComponentModel.ISupportInitialize)(this.picRightC)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picRightB)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picRightA)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.axWindowsMediaPlayer1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.axShockwaveFlash1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -859,7 +859,7 @@ namespace MainForm
         private System.Windows.Forms.CheckBox qued;
         private System.Windows.Forms.Label lblAnswerC;
         private System.Windows.Forms.CheckBox quec;
-        private AxShockwaveFlashObjects.AxShockwaveFlash axWindowsMediaPlayer1;
+        private AxShockwaveFlashObjects.AxShockwaveFlash axShockwaveFlash1;
         private System.Windows.Forms.Label lblAnswerB;
         private System.Windows.Forms.PictureBox pictureBox2;
         private System.Windows.Forms.CheckBox queb;

@@ -419,9 +419,9 @@ namespace MainForm
         {
             if (!string.IsNullOrEmpty(table.imgPath))
             {
-                axWindowsMediaPlayer1.Visible = false;
+                axShockwaveFlash1.Visible = false;
                 // Showing a picture stops any Flash clip still playing from the previous question.
-                axWindowsMediaPlayer1.StopPlay();
+                axShockwaveFlash1.StopPlay();
                 pictureBox2.Visible = true;
 
                 pictureBox2.Image = CompressHelper.GetImage(table.imgPath);
@@ -435,12 +435,12 @@ namespace MainForm
                 pictureBox2.Visible = false;
                 label3.Visible = false;
                 pictureBox2.Image = null;
-                axWindowsMediaPlayer1.Visible = true;
+                axShockwaveFlash1.Visible = true;
 
-                this.axWindowsMediaPlayer1.Movie = table.media_Path;
-                this.axWindowsMediaPlayer1.Menu = false;
+                this.axShockwaveFlash1.Movie = table.media_Path;
+                this.axShockwaveFlash1.Menu = false;
 
-                axWindowsMediaPlayer1.Play();
+                axShockwaveFlash1.Play();
             }
             else
             {
@@ -448,8 +448,8 @@ namespace MainForm
                 pictureBox2.Visible = false;
                 label3.Visible = false;
                 pictureBox2.Image = null;
-                axWindowsMediaPlayer1.Visible = false;
-                axWindowsMediaPlayer1.StopPlay();
+                axShockwaveFlash1.Visible = false;
+                axShockwaveFlash1.StopPlay();
             }
         }
 

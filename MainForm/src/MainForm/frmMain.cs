@@ -178,7 +178,7 @@ namespace MainForm
         private void InitStrength()
         {
             strengthList.Controls.Clear();
-            List<QuestionTabel> all = Confige.db.GetDataSet(SQLHelper.Question);
+            List<QuestionTabel> all = Confige.db.GetQuestions(SQLHelper.Question);
             for (int level = 5; level >= 1; level--)
             {
                 byte difficulty = (byte)level;

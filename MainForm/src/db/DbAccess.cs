@@ -136,7 +136,7 @@ namespace db
             return int.Parse(s);
         }
 
-        public void execute1(string sqlQuery)
+        public void executeNonQuery(string sqlQuery)
         {
             while (isLock)
             {
@@ -183,7 +183,7 @@ namespace db
             return ds.Tables[0];
         }
 
-        public List<Helper.QuestionTabel> GetDataSet(string sql)
+        public List<Helper.QuestionTabel> GetQuestions(string sql)
         {
             return ExecuteSelectOne(sql);
         }

@@ -72,7 +72,7 @@ namespace MainForm.ucControls
             if (Confige.temp != null)
                 Confige.temp.Clear();
 
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.Rule);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.Rule);
 
             ShowKTFrom(sender, Confige.SelectCarString + "   科目一 章节练习_道路交通安全法律,法规和规章!");
 
@@ -82,7 +82,7 @@ namespace MainForm.ucControls
         {
             if (Confige.temp != null)
                 Confige.temp.Clear();
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.Signal);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.Signal);
             ShowKTFrom(sender, Confige.SelectCarString + "  科目一 章节练习_交通信号!");
 
         }
@@ -92,7 +92,7 @@ namespace MainForm.ucControls
 
             if (Confige.temp != null)
                 Confige.temp.Clear();
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.SafeDrive);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.SafeDrive);
             ShowKTFrom(sender, Confige.SelectCarString + "  科目一 章节练习_安全行车、文明驾驶基础知识!");
         }
 
@@ -101,7 +101,7 @@ namespace MainForm.ucControls
 
             if (Confige.temp != null)
                 Confige.temp.Clear();
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.Opterate);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.Opterate);
             ShowKTFrom(sender, Confige.SelectCarString + "  科目一 章节练习_机动车驾驶操作相关基础知识!");
         }
 
@@ -113,11 +113,11 @@ namespace MainForm.ucControls
             if (Confige.SelectCar == CarType.Bus)
             {
 
-                Confige.temp = Confige.db.GetDataSet(SQLHelper.BusTopic);
+                Confige.temp = Confige.db.GetQuestions(SQLHelper.BusTopic);
             }
             else
             {
-                Confige.temp = Confige.db.GetDataSet(SQLHelper.TruckTopic);
+                Confige.temp = Confige.db.GetQuestions(SQLHelper.TruckTopic);
             }
             ShowKTFrom(sender, Confige.SelectCarString + "  科目一 章节练习_" + (Confige.SelectCar == CarType.Bus ? "客车专题" : "货车专题") + "!");
         }

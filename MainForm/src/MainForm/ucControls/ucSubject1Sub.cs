@@ -214,7 +214,7 @@ namespace MainForm.ucControls
             SaveDelDataRecord(sql.Replace("delete", "select *"));//记录删除数据
 
             // Init runs again after the delete so every count reflects the rows that are left.
-            Confige.db.execute1(sql);
+            Confige.db.executeNonQuery(sql);
             Init();
 
         }
@@ -275,7 +275,7 @@ namespace MainForm.ucControls
                     Confige.temp.Clear();
                 }
                 MyControls.Button btn = (MyControls.Button)sender;
-                Confige.temp = Confige.db.GetDataSet(Helper.SQLHelper.CombinationSQL(btn.Tag.ToString()));
+                Confige.temp = Confige.db.GetQuestions(Helper.SQLHelper.CombinationSQL(btn.Tag.ToString()));
                 // An empty selection opens no dialog.
                 if (Confige.temp.Count == 0)
                 {

@@ -116,7 +116,7 @@ namespace MainForm.ucControls
 				{
 					Confige.temp.Clear();
 				}
-				Confige.temp = Confige.db.GetDataSet(global::Helper.SQLHelper.Question);
+				Confige.temp = Confige.db.GetQuestions(global::Helper.SQLHelper.Question);
 				Confige.IsSaveRec = true;
 				Confige.Rec_S_T = "s";
 				Confige.ChapterID = 0;
@@ -173,7 +173,7 @@ namespace MainForm.ucControls
 				Confige.IsSaveRec = false;
 				string text = string.Empty;
 				text = Confige.SelectCarString + " " + Confige.subjectString + " 随机练习";
-				Confige.temp = Confige.db.GetDataSet(global::Helper.SQLHelper.Question);
+				Confige.temp = Confige.db.GetQuestions(global::Helper.SQLHelper.Question);
 				Random random = new Random((int)DateTime.Now.Ticks);
 				for (int i = 0; i < Confige.temp.Count; i++)
 				{
@@ -209,7 +209,7 @@ namespace MainForm.ucControls
 				{
 					Confige.temp.Clear();
 				}
-				Confige.temp = Confige.db.GetDataSet(global::Helper.SQLHelper.Question);
+				Confige.temp = Confige.db.GetQuestions(global::Helper.SQLHelper.Question);
 				Random random = new Random((int)DateTime.Now.Ticks);
 				int num = (Confige.subject == global::Helper.Subject.One) ? 100 : 50;
 				for (int i = Confige.temp.Count - num, num2 = 0; num2 < i; num2++)

@@ -89,7 +89,7 @@ namespace MainForm.ucControls
 
         private void userControl164_Click(object sender, EventArgs e)
         {
-            // The previous chapter's DataSet is emptied before it is replaced by this chapter's
+            // The previous chapter's question list is emptied before it is replaced by this chapter's
             // set. The other chapter handlers follow the same pattern with their own SQLHelper
             // query.
             if (Confige.temp != null)
@@ -97,7 +97,7 @@ namespace MainForm.ucControls
                 Confige.temp.Clear();
             }
 
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.Illegal);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.Illegal);
             ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_违法行为综合判断与案例分析!");
         }
 
@@ -109,7 +109,7 @@ namespace MainForm.ucControls
                 Confige.temp.Clear();
             }
 
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.SafeDrive);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.SafeDrive);
             ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_安全行车常识!");
         }
 
@@ -120,7 +120,7 @@ namespace MainForm.ucControls
                 Confige.temp.Clear();
             }
 
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.Signal);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.Signal);
             ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_常见交通标志、标线和交通手势辨识!");
         }
 
@@ -131,7 +131,7 @@ namespace MainForm.ucControls
                 Confige.temp.Clear();
             }
 
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.CultureDrive);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.CultureDrive);
             ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_驾驶职业道德和文明驾驶常识!");
         }
 
@@ -142,7 +142,7 @@ namespace MainForm.ucControls
                 Confige.temp.Clear();
             }
 
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.BadWeather);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.BadWeather);
             ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_恶劣气候和复杂道路条件下驾驶常识!");
         }
 
@@ -153,7 +153,7 @@ namespace MainForm.ucControls
                 Confige.temp.Clear();
             }
 
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.Emergency);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.Emergency);
             ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_紧急情况下避险常识!");
         }
 
@@ -164,7 +164,7 @@ namespace MainForm.ucControls
                 Confige.temp.Clear();
             }
 
-            Confige.temp = Confige.db.GetDataSet(SQLHelper.Accident);
+            Confige.temp = Confige.db.GetQuestions(SQLHelper.Accident);
             ShowKTFrom(sender, Confige.SelectCarString + "  科目四 章节练习_交通事故救护及常见危化品处置常识!");
         }
 

@@ -188,7 +188,7 @@ namespace MainForm.ucControls
                     Confige.temp.Clear();
                 }
                 MyControls.Button button = (MyControls.Button)sender;
-                Confige.temp = Confige.db.GetDataSet(SQLHelper.CombinationSQL(button.Tag.ToString()));
+                Confige.temp = Confige.db.GetQuestions(SQLHelper.CombinationSQL(button.Tag.ToString()));
                 // An empty chapter opens no practice form.
                 if (Confige.temp.Count == 0)
                 {
@@ -220,7 +220,7 @@ namespace MainForm.ucControls
             // nothing to record. Replace swaps every "delete" in the text, so the SQL may contain
             // that word only as its leading keyword.
             SaveDelDataRecord(sql.Replace("delete", "select *"));
-            Confige.db.execute1(sql);
+            Confige.db.executeNonQuery(sql);
             // Reloads the screen so the counts match what is left after the delete.
             Init();
         }
