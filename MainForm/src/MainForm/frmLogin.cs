@@ -129,12 +129,12 @@ namespace MainForm
                 }
                 else
                 {
-                    BasicStruct struct2 = SynchroHelper.Login(this.txtUsername.Text, this.txtPWD.Text);
+                    BasicStruct result = SynchroHelper.Login(this.txtUsername.Text, this.txtPWD.Text);
                     // Only status 1 counts as success. In every other case the service's info text
                     // is shown and the dialog stays open.
-                    if (struct2.status == 1)
+                    if (result.status == 1)
                     {
-                        LoginInfo data = (LoginInfo)struct2.data;
+                        LoginInfo data = (LoginInfo)result.data;
                         Confige.user_id = data.id;
                         Confige.user_name = string.IsNullOrEmpty(data.user_email) ? data.user_mobile : data.user_email;
                         Confige.user_pwd = this.txtPWD.Text;
@@ -164,7 +164,7 @@ namespace MainForm
                     }
                     else
                     {
-                        MessageBox.Show(struct2.info, "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        MessageBox.Show(result.info, "错误", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
                 }
             }
@@ -182,22 +182,22 @@ namespace MainForm
 
         private void btnLogin_MouseEnter(object sender, EventArgs e)
         {
-            this.btnLogin.BGColor = Color.FromArgb(0x18, 0x55, 0x80);
+            this.btnLogin.BGColor = Color.FromArgb(24, 85, 128);
         }
 
         private void btnLogin_MouseLeave(object sender, EventArgs e)
         {
-            this.btnLogin.BGColor = Color.FromArgb(0x1c, 100, 0x97);
+            this.btnLogin.BGColor = Color.FromArgb(28, 100, 151);
         }
 
         private void btnRegUser_MouseEnter(object sender, EventArgs e)
         {
-            this.btnRegUser.BGColor = Color.FromArgb(0xd5, 0x56, 0);
+            this.btnRegUser.BGColor = Color.FromArgb(213, 86, 0);
         }
 
         private void btnRegUser_MouseLeave(object sender, EventArgs e)
         {
-            this.btnRegUser.BGColor = Color.FromArgb(250, 0x65, 0);
+            this.btnRegUser.BGColor = Color.FromArgb(250, 101, 0);
         }
 
         protected override void Dispose(bool disposing)
@@ -231,9 +231,9 @@ namespace MainForm
             ((ISupportInitialize) this.pictureBox1).BeginInit();
             base.SuspendLayout();
             this.lblForgetPWD.AutoSize = true;
-            this.lblForgetPWD.Location = new Point(0xad, 0xc2);
+            this.lblForgetPWD.Location = new Point(173, 194);
             this.lblForgetPWD.Name = "lblForgetPWD";
-            this.lblForgetPWD.Size = new Size(0x59, 12);
+            this.lblForgetPWD.Size = new Size(89, 12);
             this.lblForgetPWD.TabIndex = 4;
             this.lblForgetPWD.TabStop = true;
             this.lblForgetPWD.Text = "忘记登录密码？";
@@ -259,61 +259,61 @@ namespace MainForm
             this.label1.AutoSize = true;
             this.label1.Font = new Font("宋体", 14f, FontStyle.Bold);
             this.label1.ForeColor = Color.FromArgb(140, 140, 140);
-            this.label1.Location = new Point(0x68, 0x1f);
+            this.label1.Location = new Point(104, 31);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x40, 0x13);
+            this.label1.Size = new Size(64, 19);
             this.label1.TabIndex = 15;
             this.label1.Text = "LOGIN";
             this.btnClose.Anchor = AnchorStyles.Right | AnchorStyles.Top;
             this.btnClose.BackColor = Color.Transparent;
             this.btnClose.Cursor = Cursors.Hand;
             this.btnClose.Image = Properties.Resources.btnclose;
-            this.btnClose.Location = new Point(0xf1, 0x17);
+            this.btnClose.Location = new Point(241, 23);
             this.btnClose.Name = "btnClose";
-            this.btnClose.Size = new Size(0x16, 20);
+            this.btnClose.Size = new Size(22, 20);
             this.btnClose.SizeMode = PictureBoxSizeMode.Zoom;
             this.btnClose.TabIndex = 13;
             this.btnClose.TabStop = false;
             this.btnClose.MouseClick += new MouseEventHandler(this.btnClose_MouseClick);
             this.btnClose.MouseEnter += new EventHandler(this.btnClose_MouseEnter);
             this.btnClose.MouseLeave += new EventHandler(this.btnClose_MouseLeave);
-            this.webBrowser1.Location = new Point(0x70, 0xb6);
+            this.webBrowser1.Location = new Point(112, 182);
             this.webBrowser1.MinimumSize = new Size(20, 20);
             this.webBrowser1.Name = "webBrowser1";
             this.webBrowser1.ScrollBarsEnabled = false;
-            this.webBrowser1.Size = new Size(0x3f, 0x18);
+            this.webBrowser1.Size = new Size(63, 24);
             this.webBrowser1.TabIndex = 12;
             this.label5.AutoSize = true;
             this.label5.BackColor = Color.Transparent;
-            this.label5.Font = new Font("宋体", 12f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
-            this.label5.ForeColor = Color.FromArgb(0x7a, 0x7a, 0x7a);
-            this.label5.Location = new Point(0x2d, 0x80);
+            this.label5.Font = new Font("宋体", 12f, FontStyle.Regular, GraphicsUnit.Point, 134);
+            this.label5.ForeColor = Color.FromArgb(122, 122, 122);
+            this.label5.Location = new Point(45, 128);
             this.label5.Name = "label5";
-            this.label5.Size = new Size(0x48, 0x10);
+            this.label5.Size = new Size(72, 16);
             this.label5.TabIndex = 9;
             this.label5.Text = "登录密码";
             this.label4.AutoSize = true;
             this.label4.BackColor = Color.Transparent;
-            this.label4.Font = new Font("宋体", 12f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
-            this.label4.ForeColor = Color.FromArgb(0x7a, 0x7a, 0x7a);
-            this.label4.Location = new Point(0x2d, 0x4a);
+            this.label4.Font = new Font("宋体", 12f, FontStyle.Regular, GraphicsUnit.Point, 134);
+            this.label4.ForeColor = Color.FromArgb(122, 122, 122);
+            this.label4.Location = new Point(45, 74);
             this.label4.Name = "label4";
-            this.label4.Size = new Size(0x38, 0x10);
+            this.label4.Size = new Size(56, 16);
             this.label4.TabIndex = 8;
             this.label4.Text = "用户名";
             this.pictureBox2.BackColor = Color.Transparent;
             this.pictureBox2.Image = Properties.Resources.denglu_14;
-            this.pictureBox2.Location = new Point(0xe7, 0x99);
+            this.pictureBox2.Location = new Point(231, 153);
             this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new Size(30, 0x18);
+            this.pictureBox2.Size = new Size(30, 24);
             this.pictureBox2.SizeMode = PictureBoxSizeMode.CenterImage;
             this.pictureBox2.TabIndex = 7;
             this.pictureBox2.TabStop = false;
             this.pictureBox1.BackColor = Color.Transparent;
             this.pictureBox1.Image = Properties.Resources.denglu_11;
-            this.pictureBox1.Location = new Point(0xe7, 0x63);
+            this.pictureBox1.Location = new Point(231, 99);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(30, 0x18);
+            this.pictureBox1.Size = new Size(30, 24);
             this.pictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
             this.pictureBox1.TabIndex = 6;
             this.pictureBox1.TabStop = false;
@@ -321,47 +321,47 @@ namespace MainForm
             this.txtPWD.BorderStyle = BorderStyle.FixedSingle;
             this.txtPWD.Font = new Font("宋体", 12f);
             this.txtPWD.Img = null;
-            this.txtPWD.Location = new Point(0x30, 150);
+            this.txtPWD.Location = new Point(48, 150);
             this.txtPWD.Name = "txtPWD";
             this.txtPWD.PasswordChar = '*';
-            this.txtPWD.Size = new Size(0xd6, 0x1a);
+            this.txtPWD.Size = new Size(214, 26);
             this.txtPWD.TabIndex = 2;
             this.label2.AutoSize = true;
-            this.label2.Font = new Font("宋体", 20.25f, FontStyle.Bold, GraphicsUnit.Point, 0x86);
-            this.label2.ForeColor = Color.FromArgb(0x1c, 0x65, 0x97);
-            this.label2.Location = new Point(0x2b, 0x17);
+            this.label2.Font = new Font("宋体", 20.25f, FontStyle.Bold, GraphicsUnit.Point, 134);
+            this.label2.ForeColor = Color.FromArgb(28, 101, 151);
+            this.label2.Location = new Point(43, 23);
             this.label2.Name = "label2";
-            this.label2.Size = new Size(0x44, 0x1b);
+            this.label2.Size = new Size(68, 27);
             this.label2.TabIndex = 5;
             this.label2.Text = "登录";
             this.txtUsername.BackGroundText = "";
             this.txtUsername.BorderStyle = BorderStyle.FixedSingle;
             this.txtUsername.Font = new Font("宋体", 12f);
             this.txtUsername.Img = null;
-            this.txtUsername.Location = new Point(0x30, 0x62);
+            this.txtUsername.Location = new Point(48, 98);
             this.txtUsername.Name = "txtUsername";
-            this.txtUsername.Size = new Size(0xd6, 0x1a);
+            this.txtUsername.Size = new Size(214, 26);
             this.txtUsername.TabIndex = 1;
             this.btnRegUser.BackColor = Color.Transparent;
-            this.btnRegUser.BGColor = Color.FromArgb(250, 0x65, 0);
+            this.btnRegUser.BGColor = Color.FromArgb(250, 101, 0);
             this.btnRegUser.Cursor = Cursors.Hand;
             this.btnRegUser.Font = new Font("宋体", 12f);
-            this.btnRegUser.Location = new Point(0xa1, 0xe4);
+            this.btnRegUser.Location = new Point(161, 228);
             this.btnRegUser.Name = "btnRegUser";
             this.btnRegUser.PanelText = "注册";
-            this.btnRegUser.Size = new Size(0x65, 0x22);
+            this.btnRegUser.Size = new Size(101, 34);
             this.btnRegUser.TabIndex = 4;
             this.btnRegUser.MouseClick += new MouseEventHandler(this.btnRegUser_MouseClick);
             this.btnRegUser.MouseEnter += new EventHandler(this.btnRegUser_MouseEnter);
             this.btnRegUser.MouseLeave += new EventHandler(this.btnRegUser_MouseLeave);
             this.btnLogin.BackColor = Color.Transparent;
-            this.btnLogin.BGColor = Color.FromArgb(0x1c, 100, 0x97);
+            this.btnLogin.BGColor = Color.FromArgb(28, 100, 151);
             this.btnLogin.Cursor = Cursors.Hand;
             this.btnLogin.Font = new Font("宋体", 12f);
-            this.btnLogin.Location = new Point(0x30, 0xe4);
+            this.btnLogin.Location = new Point(48, 228);
             this.btnLogin.Name = "btnLogin";
             this.btnLogin.PanelText = "登录";
-            this.btnLogin.Size = new Size(0x65, 0x22);
+            this.btnLogin.Size = new Size(101, 34);
             this.btnLogin.TabIndex = 3;
             this.btnLogin.MouseClick += new MouseEventHandler(this.btnLogin_MouseClick);
             this.btnLogin.MouseEnter += new EventHandler(this.btnLogin_MouseEnter);
