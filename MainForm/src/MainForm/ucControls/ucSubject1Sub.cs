@@ -40,7 +40,7 @@ namespace MainForm.ucControls
         private void InitWrong()
         {
             // In these templates {0} is autocar_type and {1} is chapter_id. For example,
-            // string.Format(wrongSQL, 2, 23) gives autocar_type = 2 and chapter_id = 23.
+            // string.Format(wrongSQL, 2, 23) gives autocar_type = 2 (Truck) and chapter_id = 23.
             string deleteSQL = "delete from t_ques_wrong where km_id = 1 and autocar_type = {0} and user_id = " + Confige.user_id + " and exists(select * from t_questions where t_ques_wrong.ques_id = t_questions.id and t_questions.chapter_id = {1})";
             // The group by ques_id makes a question count once, however many times it was stored.
             string wrongSQL = "select count(*) from (select * from t_ques_wrong where km_id = 1 and autocar_type = {0} and exists(select * from t_questions where t_ques_wrong.ques_id = t_questions.id and t_questions.chapter_id = {1}) and user_id = " + Confige.user_id + " group by ques_id)";
@@ -48,56 +48,56 @@ namespace MainForm.ucControls
             // by a.id = d.ques_id.
             string sql = "where a.id = d.ques_id and d.km_id = 1 and a.autocar_type = {0} and a.chapter_id = {1} and d.user_id = " + Confige.user_id;
             lblTitle.Text = "错题中心";
-            int count_small = Confige.db.execute(string.Format("select count(*) from (select * from t_ques_wrong where km_id = 1 and user_id = {0} group by ques_id)", Confige.user_id));//全部错题
+            int count = Confige.db.execute(string.Format("select count(*) from (select * from t_ques_wrong where km_id = 1 and user_id = {0} group by ques_id)", Confige.user_id));//全部错题
 
             // This button covers all of subject one (km_id = 1), with no vehicle or chapter
             // filter.
             userControl190.Tag = "where a.id = d.ques_id and d.km_id = 1 and d.user_id = " + Confige.user_id;
             userControl190.SQL = "delete from t_ques_wrong where km_id = 1 and user_id = " + Confige.user_id + " ";
             userControl190.executesql += new MyControls.Button.ExcuteSql(Delete);
-            userControl190.labeltext = string.Format("全部错题    (共{0}题)", count_small);
+            userControl190.labeltext = string.Format("全部错题    (共{0}题)", count);
 
-            count_small = Confige.db.execute(string.Format(wrongSQL, 1, 12));
-            userControl191.Tag = string.Format(sql, 1, 12);
-            userControl191.SQL = string.Format(deleteSQL, 1, 12);
+            count = Confige.db.execute(string.Format(wrongSQL, (byte)Helper.CarType.Car, 12));
+            userControl191.Tag = string.Format(sql, (byte)Helper.CarType.Car, 12);
+            userControl191.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Car, 12);
             userControl191.executesql += new MyControls.Button.ExcuteSql(Delete);
-            userControl191.labeltext = string.Format("道路交通安全法律,法规和规章    (共{0}题)", count_small);
+            userControl191.labeltext = string.Format("道路交通安全法律,法规和规章    (共{0}题)", count);
 
-            count_small = Confige.db.execute(string.Format(wrongSQL, 1, 13));
-            userControl189.Tag = string.Format(sql, 1, 13);
-            userControl189.SQL = string.Format(deleteSQL, 1, 13);
+            count = Confige.db.execute(string.Format(wrongSQL, (byte)Helper.CarType.Car, 13));
+            userControl189.Tag = string.Format(sql, (byte)Helper.CarType.Car, 13);
+            userControl189.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Car, 13);
             userControl189.executesql += new MyControls.Button.ExcuteSql(Delete);
-            userControl189.labeltext = string.Format("交通信号    (共{0}题)", count_small);
+            userControl189.labeltext = string.Format("交通信号    (共{0}题)", count);
 
-            count_small = Confige.db.execute(string.Format(wrongSQL, 1, 14));
-            userControl188.Tag = string.Format(sql, 1, 14);
-            userControl188.SQL = string.Format(deleteSQL, 1, 14);
+            count = Confige.db.execute(string.Format(wrongSQL, (byte)Helper.CarType.Car, 14));
+            userControl188.Tag = string.Format(sql, (byte)Helper.CarType.Car, 14);
+            userControl188.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Car, 14);
             userControl188.executesql += new MyControls.Button.ExcuteSql(Delete);
-            userControl188.labeltext = string.Format("安全行车、文明驾驶基础知识    (共{0}题)", count_small);
+            userControl188.labeltext = string.Format("安全行车、文明驾驶基础知识    (共{0}题)", count);
 
-            count_small = Confige.db.execute(string.Format(wrongSQL, 1, 15));
-            userControl185.Tag = string.Format(sql, 1, 15);
-            userControl185.SQL = string.Format(deleteSQL, 1, 15);
+            count = Confige.db.execute(string.Format(wrongSQL, (byte)Helper.CarType.Car, 15));
+            userControl185.Tag = string.Format(sql, (byte)Helper.CarType.Car, 15);
+            userControl185.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Car, 15);
             userControl185.executesql += new MyControls.Button.ExcuteSql(Delete);
-            userControl185.labeltext = string.Format("机动车驾驶操作相关基础知识    (共{0}题)", count_small);
+            userControl185.labeltext = string.Format("机动车驾驶操作相关基础知识    (共{0}题)", count);
 
             // The topic button is hidden for cars. Here it is filled only for trucks or buses.
             userControl184.Visible = Confige.SelectCar != Helper.CarType.Car;
             if (Confige.SelectCar == Helper.CarType.Truck)
             {
-                count_small = Confige.db.execute(string.Format(wrongSQL, 2, 23));
-                userControl184.Tag = string.Format(sql, 2, 23);
-                userControl184.SQL = string.Format(deleteSQL, 2, 23);
+                count = Confige.db.execute(string.Format(wrongSQL, (byte)Helper.CarType.Truck, 23));
+                userControl184.Tag = string.Format(sql, (byte)Helper.CarType.Truck, 23);
+                userControl184.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Truck, 23);
                 userControl184.executesql += new MyControls.Button.ExcuteSql(Delete);
-                userControl184.labeltext = string.Format("货车专题    (共{0}题)", count_small);
+                userControl184.labeltext = string.Format("货车专题    (共{0}题)", count);
             }
             if (Confige.SelectCar == Helper.CarType.Bus)
             {
-                count_small = Confige.db.execute(string.Format(wrongSQL, 3, 24));
-                userControl184.Tag = string.Format(sql, 3, 24);
-                userControl184.SQL =string.Format(deleteSQL, 3, 24);
+                count = Confige.db.execute(string.Format(wrongSQL, (byte)Helper.CarType.Bus, 24));
+                userControl184.Tag = string.Format(sql, (byte)Helper.CarType.Bus, 24);
+                userControl184.SQL =string.Format(deleteSQL, (byte)Helper.CarType.Bus, 24);
                 userControl184.executesql += new MyControls.Button.ExcuteSql(Delete);
-                userControl184.labeltext = string.Format("客车专题    (共{0}题)", count_small);
+                userControl184.labeltext = string.Format("客车专题    (共{0}题)", count);
             }
         }
         /// <summary>
@@ -110,57 +110,57 @@ namespace MainForm.ucControls
             // The same clause shape as in InitWrong, but the saved rows use alias b.
             string sql = "where a.id = b.ques_id and b.km_id = 1 and a.autocar_type = {0} and chapter_id = {1} and b.user_id = " + Confige.user_id;
             lblTitle.Text = "收藏中心";
-            int count_small = Confige.db.execute(string.Format("select count(*) from (select * from t_ques_collects where km_id = 1 and user_id = {0} group by ques_id)", Confige.user_id));
+            int count = Confige.db.execute(string.Format("select count(*) from (select * from t_ques_collects where km_id = 1 and user_id = {0} group by ques_id)", Confige.user_id));
 
             userControl190.Tag = "where a.id = b.ques_id and b.km_id = 1 and b.user_id = " + Confige.user_id;
             userControl190.SQL = "delete from t_ques_collects where km_id = 1 and user_id = " + Confige.user_id + " ";
             userControl190.executesql += new MyControls.Button.ExcuteSql(Delete);
-            userControl190.labeltext = string.Format("全部收藏    (共{0}题)", count_small);
+            userControl190.labeltext = string.Format("全部收藏    (共{0}题)", count);
 
 
 
-            count_small = Confige.db.execute(string.Format(collectSQL,1,12));
-            userControl191.Tag = string.Format(sql, 1, 12);
-            userControl191.SQL = string.Format(deleteSQL, 1, 12);
+            count = Confige.db.execute(string.Format(collectSQL, (byte)Helper.CarType.Car, 12));
+            userControl191.Tag = string.Format(sql, (byte)Helper.CarType.Car, 12);
+            userControl191.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Car, 12);
             userControl191.executesql += new MyControls.Button.ExcuteSql(Delete);
-            userControl191.labeltext = string.Format("道路交通安全法律,法规和规章    (共{0}题)", count_small);
+            userControl191.labeltext = string.Format("道路交通安全法律,法规和规章    (共{0}题)", count);
 
-            count_small = Confige.db.execute(string.Format(collectSQL, 1, 13));
-            userControl189.Tag = string.Format(sql, 1, 13);
-            userControl189.SQL = string.Format(deleteSQL, 1, 13);
+            count = Confige.db.execute(string.Format(collectSQL, (byte)Helper.CarType.Car, 13));
+            userControl189.Tag = string.Format(sql, (byte)Helper.CarType.Car, 13);
+            userControl189.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Car, 13);
             userControl189.executesql += new MyControls.Button.ExcuteSql(Delete);
-            userControl189.labeltext = string.Format("交通信号    (共{0}题)", count_small);
+            userControl189.labeltext = string.Format("交通信号    (共{0}题)", count);
 
-            count_small = Confige.db.execute(string.Format(collectSQL, 1, 14));
-            userControl188.Tag = string.Format(sql, 1, 14);
-            userControl188.SQL = string.Format(deleteSQL, 1, 14);
+            count = Confige.db.execute(string.Format(collectSQL, (byte)Helper.CarType.Car, 14));
+            userControl188.Tag = string.Format(sql, (byte)Helper.CarType.Car, 14);
+            userControl188.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Car, 14);
             userControl188.executesql += new MyControls.Button.ExcuteSql(Delete);
-            userControl188.labeltext = string.Format("安全行车、文明驾驶基础知识    (共{0}题)", count_small);
+            userControl188.labeltext = string.Format("安全行车、文明驾驶基础知识    (共{0}题)", count);
 
-            count_small = Confige.db.execute(string.Format(collectSQL, 1, 15));
-            userControl185.Tag = string.Format(sql, 1, 15);
-            userControl185.SQL = string.Format(deleteSQL, 1, 15);
+            count = Confige.db.execute(string.Format(collectSQL, (byte)Helper.CarType.Car, 15));
+            userControl185.Tag = string.Format(sql, (byte)Helper.CarType.Car, 15);
+            userControl185.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Car, 15);
             userControl185.executesql += new MyControls.Button.ExcuteSql(Delete);
-            userControl185.labeltext = string.Format("机动车驾驶操作相关基础知识    (共{0}题)", count_small);
+            userControl185.labeltext = string.Format("机动车驾驶操作相关基础知识    (共{0}题)", count);
 
             userControl184.Visible = Confige.SelectCar != Helper.CarType.Car;
             // Any type other than Truck gets the bus topic here, including Car, where the button
             // is hidden.
             if (Confige.SelectCar == Helper.CarType.Truck)
             {
-                count_small = Confige.db.execute(string.Format(collectSQL, 2, 23));
-                userControl184.Tag = string.Format(sql, 2, 23);
-                userControl184.SQL = string.Format(deleteSQL, 2, 23);
+                count = Confige.db.execute(string.Format(collectSQL, (byte)Helper.CarType.Truck, 23));
+                userControl184.Tag = string.Format(sql, (byte)Helper.CarType.Truck, 23);
+                userControl184.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Truck, 23);
                 userControl184.executesql += new MyControls.Button.ExcuteSql(Delete);
-                userControl184.labeltext = string.Format("货车专题    (共{0}题)", count_small);
+                userControl184.labeltext = string.Format("货车专题    (共{0}题)", count);
             }
             else
             {
-                count_small = Confige.db.execute(string.Format(collectSQL, 3, 24));
-                userControl184.Tag = string.Format(sql, 3, 24);
-                userControl184.SQL = string.Format(deleteSQL, 3, 24);
+                count = Confige.db.execute(string.Format(collectSQL, (byte)Helper.CarType.Bus, 24));
+                userControl184.Tag = string.Format(sql, (byte)Helper.CarType.Bus, 24);
+                userControl184.SQL = string.Format(deleteSQL, (byte)Helper.CarType.Bus, 24);
                 userControl184.executesql += new MyControls.Button.ExcuteSql(Delete);
-                userControl184.labeltext = string.Format("客车专题    (共{0}题)", count_small);
+                userControl184.labeltext = string.Format("客车专题    (共{0}题)", count);
             }
         }
         #endregion
@@ -170,10 +170,7 @@ namespace MainForm.ucControls
             // Only a left click leads back to the subject screen.
             if (e.Button == MouseButtons.Left)
             {
-                if (e.Button == MouseButtons.Left)
-                {
-                    changeTabIndex(Helper.FormTabIndex.Subject1and4);
-                }
+                changeTabIndex(Helper.FormTabIndex.Subject1and4);
             }
         }
 

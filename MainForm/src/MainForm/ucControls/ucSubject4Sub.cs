@@ -50,14 +50,14 @@ namespace MainForm.ucControls
             string tagsql = "where a.id = d.ques_id and d.km_id = 4 and a.autocar_type = {0} and a.chapter_id = {1} and d.user_id = " + Confige.user_id;
 
             int count;
-            // CarType.Car maps to 1, and every other CarType maps to 3.
-            byte cartype = Confige.SelectCar == CarType.Car ? byte.Parse("1") : byte.Parse("3");
+            // CarType.Car stays Car, and every other CarType is stored as Bus.
+            byte cartype = Confige.SelectCar == CarType.Car ? (byte)CarType.Car : (byte)CarType.Bus;
             // 客车、货车的章节号为 40-46，比小车的 16-22 大 24
             int chapterOffset = Confige.SelectCar == CarType.Car ? 0 : 24;
 
             // The "all" button has no chapter filter, so its count covers every chapter for this
             // car type and user.
-            count = (int)Confige.db.execute(string.Format("select count(*) from (select * from t_ques_wrong where km_id = 4 and autocar_type = {0} and user_id = {1} group by ques_id)", cartype, Confige.user_id));
+            count = Confige.db.execute(string.Format("select count(*) from (select * from t_ques_wrong where km_id = 4 and autocar_type = {0} and user_id = {1} group by ques_id)", cartype, Confige.user_id));
             userControl197.Tag = string.Format("where a.id = d.ques_id and d.km_id = 4 and a.autocar_type = {0} and d.user_id = {1}", cartype, Confige.user_id);
             userControl197.SQL = string.Format("delete from t_ques_wrong where km_id = 4 and autocar_type = {0} and user_id = {1} ", cartype, Confige.user_id);
             userControl197.executesql += new MyControls.Button.ExcuteSql(Delete);
@@ -65,43 +65,43 @@ namespace MainForm.ucControls
 
             // Chapter ids 16 to 22 (40 to 46 for bus and truck) are each tied by hand to one button and one label text.
             // Changing an id means changing the label next to it.
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 16 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 16 + chapterOffset));
             userControl192.Tag = string.Format(tagsql, cartype, 16 + chapterOffset);
             userControl192.SQL = string.Format(deletesql, cartype, 16 + chapterOffset);
             userControl192.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl192.labeltext = string.Format("违法行为综合判断与案例分析    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 17 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 17 + chapterOffset));
             userControl196.Tag = string.Format(tagsql, cartype, 17 + chapterOffset);
             userControl196.SQL = string.Format(deletesql, cartype, 17 + chapterOffset);
             userControl196.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl196.labeltext = string.Format("安全行车常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 18 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 18 + chapterOffset));
             userControl195.Tag = string.Format(tagsql, cartype, 18 + chapterOffset);
             userControl195.SQL = string.Format(deletesql, cartype, 18 + chapterOffset);
             userControl195.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl195.labeltext = string.Format("常见交通标志、标线和交通手势辨识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 19 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 19 + chapterOffset));
             userControl194.Tag = string.Format(tagsql, cartype, 19 + chapterOffset);
             userControl194.SQL = string.Format(deletesql, cartype, 19 + chapterOffset);
             userControl194.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl194.labeltext = string.Format("驾驶职业道德和文明驾驶常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 20 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 20 + chapterOffset));
             userControl193.Tag = string.Format(tagsql, cartype, 20 + chapterOffset);
             userControl193.SQL = string.Format(deletesql, cartype, 20 + chapterOffset);
             userControl193.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl193.labeltext = string.Format("恶劣气候和复杂道路条件下驾驶常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 21 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 21 + chapterOffset));
             userControl198.Tag = string.Format(tagsql, cartype, 21 + chapterOffset);
             userControl198.SQL = string.Format(deletesql, cartype, 21 + chapterOffset);
             userControl198.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl198.labeltext = string.Format("紧急情况下避险常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 22 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 22 + chapterOffset));
             userControl199.Tag = string.Format(tagsql, cartype, 22 + chapterOffset);
             userControl199.SQL = string.Format(deletesql, cartype, 22 + chapterOffset);
             userControl199.executesql += new MyControls.Button.ExcuteSql(Delete);
@@ -119,53 +119,53 @@ namespace MainForm.ucControls
             string tagsql = "where a.id = b.ques_id and b.km_id = 4 and a.autocar_type = {0} and chapter_id = {1} and b.user_id = " + Confige.user_id;
 
             int count;
-            byte cartype = Confige.SelectCar == CarType.Car ? byte.Parse("1") : byte.Parse("3");
+            byte cartype = Confige.SelectCar == CarType.Car ? (byte)CarType.Car : (byte)CarType.Bus;
             // 客车、货车的章节号为 40-46，比小车的 16-22 大 24
             int chapterOffset = Confige.SelectCar == CarType.Car ? 0 : 24;
 
-            count = (int)Confige.db.execute(string.Format("select count(*) from (select * from t_ques_collects where km_id = 4 and autocar_type = {0} and user_id = {1} group by ques_id)", cartype, Confige.user_id));
+            count = Confige.db.execute(string.Format("select count(*) from (select * from t_ques_collects where km_id = 4 and autocar_type = {0} and user_id = {1} group by ques_id)", cartype, Confige.user_id));
             userControl197.Tag = string.Format("where a.id = b.ques_id and b.km_id = 4 and a.autocar_type = {0} and b.user_id = {1}", cartype, Confige.user_id);
             userControl197.SQL = string.Format("delete from t_ques_collects where km_id = 4 and autocar_type = {0} and user_id = {1} ", cartype, Confige.user_id);
             userControl197.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl197.labeltext = string.Format("全部收藏    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 16 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 16 + chapterOffset));
             userControl192.Tag = string.Format(tagsql, cartype, 16 + chapterOffset);
             userControl192.SQL = string.Format(deletesql, cartype, 16 + chapterOffset);
             userControl192.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl192.labeltext = string.Format("违法行为综合判断与案例分析    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 17 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 17 + chapterOffset));
             userControl196.Tag = string.Format(tagsql, cartype, 17 + chapterOffset);
             userControl196.SQL = string.Format(deletesql, cartype, 17 + chapterOffset);
             userControl196.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl196.labeltext = string.Format("安全行车常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 18 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 18 + chapterOffset));
             userControl195.Tag = string.Format(tagsql, cartype, 18 + chapterOffset);
             userControl195.SQL = string.Format(deletesql, cartype, 18 + chapterOffset);
             userControl195.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl195.labeltext = string.Format("常见交通标志、标线和交通手势辨识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 19 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 19 + chapterOffset));
             userControl194.Tag = string.Format(tagsql, cartype, 19 + chapterOffset);
             userControl194.SQL = string.Format(deletesql, cartype, 19 + chapterOffset);
             userControl194.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl194.labeltext = string.Format("驾驶职业道德和文明驾驶常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 20 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 20 + chapterOffset));
             userControl193.Tag = string.Format(tagsql, cartype, 20 + chapterOffset);
             userControl193.SQL = string.Format(deletesql, cartype, 20 + chapterOffset);
             userControl193.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl193.labeltext = string.Format("恶劣气候和复杂道路条件下驾驶常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 21 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 21 + chapterOffset));
             userControl198.Tag = string.Format(tagsql, cartype, 21 + chapterOffset);
             userControl198.SQL = string.Format(deletesql, cartype, 21 + chapterOffset);
             userControl198.executesql += new MyControls.Button.ExcuteSql(Delete);
             userControl198.labeltext = string.Format("紧急情况下避险常识    (共{0}题)", count);
 
-            count = (int)Confige.db.execute(string.Format(countsql, cartype, 22 + chapterOffset));
+            count = Confige.db.execute(string.Format(countsql, cartype, 22 + chapterOffset));
             userControl199.Tag = string.Format(tagsql, cartype, 22 + chapterOffset);
             userControl199.SQL = string.Format(deletesql, cartype, 22 + chapterOffset);
             userControl199.executesql += new MyControls.Button.ExcuteSql(Delete);
@@ -197,8 +197,8 @@ namespace MainForm.ucControls
 
                 // The window title is built from the car, the subject and the button label, which
                 // already includes the count.
-                string sss = Confige.SelectCarString + " " + Confige.subjectString + " " + button.labeltext;
-                KaoTi sub = new KaoTi(sss);
+                string title = Confige.SelectCarString + " " + Confige.subjectString + " " + button.labeltext;
+                KaoTi sub = new KaoTi(title);
                 sub.StartPosition = FormStartPosition.CenterScreen;
                 sub.TopMost = true;
                 sub.ShowDialog();
