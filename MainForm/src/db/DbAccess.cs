@@ -132,8 +132,7 @@ namespace db
 
                 return 0;
             }
-            string s = o.ToString();
-            return int.Parse(s);
+            return int.Parse(o.ToString());
         }
 
         public void executeNonQuery(string sqlQuery)
@@ -191,7 +190,7 @@ namespace db
         //查询题库     
         public List<Helper.QuestionTabel> ExecuteSelectOne(string sqlQuery)
         {
-            List<Helper.QuestionTabel> L = new List<Helper.QuestionTabel>();
+            List<Helper.QuestionTabel> questions = new List<Helper.QuestionTabel>();
             while (isLock)
             {
                 Application.DoEvents();
@@ -265,13 +264,13 @@ namespace db
                     }
                     item.iswrong = reader["wrongID"] != DBNull.Value;
 
-                    L.Add(item);
+                    questions.Add(item);
                 }
                 reader.Close();
 
                 reader.Dispose();
                 isLock = false;
-                return L;
+                return questions;
             }
             catch (Exception e)
             {
@@ -291,7 +290,7 @@ namespace db
         /// </summary>
         public List<kaoshijilu> GetAllTestRecord()
         {
-            List<kaoshijilu> L = new List<kaoshijilu>();
+            List<kaoshijilu> records = new List<kaoshijilu>();
             while (isLock)
             {
                 Application.DoEvents();
@@ -307,14 +306,14 @@ namespace db
                 {
                     kaoshijilu jilu = new kaoshijilu();
                     jilu.id = short.Parse(reader["id"].ToString());
-                    byte num = byte.Parse(reader["right_num"].ToString());
+                    byte score = byte.Parse(reader["right_num"].ToString());
                     // Outside subject One the score is double the right answers, e.g. 45 right
                     // gives 90.
                     if (MainForm.Confige.subject != Helper.Subject.One)
                     {
-                        num *= 2;
+                        score *= 2;
                     }
-                    jilu.source = num;
+                    jilu.source = score;
                     jilu.time = reader["spend_time"].ToString();
                     jilu.sum = byte.Parse(reader["all_num"].ToString());
                     jilu.rightnum = byte.Parse(reader["right_num"].ToString());
@@ -323,13 +322,13 @@ namespace db
                     jilu.rightlv = (((double)jilu.rightnum) / jilu.sum * 100).ToString() + "%";
                     jilu.Name = MainForm.Confige.user_nick;
                     jilu.sex = "女";
-                    byte tmp = byte.Parse(reader["autocar_type"].ToString());
-                    // Only 1 and 2 have their own labels; every other value gets the third label.
-                    if (tmp == 1)
+                    Helper.CarType carType = (Helper.CarType)byte.Parse(reader["autocar_type"].ToString());
+                    // Only Car and Truck have their own labels; every other value gets the third label.
+                    if (carType == Helper.CarType.Car)
                     {
                         jilu.cartype = "小车";
                     }
-                    else if (tmp == 2)
+                    else if (carType == Helper.CarType.Truck)
                     {
                         jilu.cartype = "货车";
                     }
@@ -339,11 +338,11 @@ namespace db
                     }
                     jilu.date = reader["create_time"].ToString();
                     jilu.exam_type = (ExamRecord.ExamType)byte.Parse(reader["exam_type"].ToString());
-                    L.Add(jilu);
+                    records.Add(jilu);
                 }
                 reader.Close();
                 isLock = false;
-                return L;
+                return records;
             }
             catch (Exception e)
             {
