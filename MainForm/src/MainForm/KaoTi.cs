@@ -67,8 +67,8 @@ namespace MainForm
             cbShowGIF.Checked = ConfigHelper.GetAppConfig("ShowGif") == "1";
             if (ConfigHelper.GetAppConfig("FirstUse") == "0")
             {
-                frmTips sss = new frmTips();
-                sss.ShowDialog();
+                frmTips tips = new frmTips();
+                tips.ShowDialog();
             }
 
             showanswer = ConfigHelper.GetAppConfig("ShowAnswer") == "1";
@@ -542,8 +542,8 @@ namespace MainForm
             // The grey unanswered slice is added only when at least one question is left undone.
             if (p > 0)
             {
-                PieItem again = myPane.AddPieSlice(p, Color.LightGray, 0, "未做数");
-                again.LabelDetail.FontSpec.Size = 20;
+                PieItem unanswered = myPane.AddPieSlice(p, Color.LightGray, 0, "未做数");
+                unanswered.LabelDetail.FontSpec.Size = 20;
             }
 
             // 计算百分比
@@ -835,10 +835,9 @@ namespace MainForm
             {
                 return;
             }
-            string strCmdText = string.Empty;
             // Count first, then update or insert. There is one progress row per practice type,
             // subject, car type, question and user.
-            strCmdText = string.Format("select count(*) from t_answer_progress where prac_type = '{0}' and km_id = {1} and autocar_type = {2} and ques_id = {3} and user_id = {4}",
+            string strCmdText = string.Format("select count(*) from t_answer_progress where prac_type = '{0}' and km_id = {1} and autocar_type = {2} and ques_id = {3} and user_id = {4}",
                        SqlText(Confige.Rec_S_T), (byte)Confige.subject, (byte)Confige.SelectCar, table.questionid, Confige.user_id);
             if (Confige.db.execute(strCmdText) > 0)
             {
@@ -954,26 +953,24 @@ namespace MainForm
 
         private void pictureBox2_Click(object sender, EventArgs e)
         {
-            Size size = pictureBox2.Size;
-            if (size.Width <= pictureBox2.Image.PhysicalDimension.Width || pictureBox2.Size.Height <= pictureBox2.Image.PhysicalDimension.Height)
+            if (pictureBox2.Size.Width <= pictureBox2.Image.PhysicalDimension.Width || pictureBox2.Size.Height <= pictureBox2.Image.PhysicalDimension.Height)
             {
                 MainForm.ConfirmForm.ShowImg img = new MainForm.ConfirmForm.ShowImg(pictureBox2.Image);
                 // The ShowForm instance stays in showForm while the big picture is open.
                 // KaoTi_Activated brings it forward, and img_FormClosed closes it.
-                ShowForm go = new ShowForm(this, img);
-                go.StartPosition = FormStartPosition.Manual;
-                go.Location = PointToScreen(new System.Drawing.Point(0, 0));
-                go.Show();
-                showForm = go;
+                ShowForm curtain = new ShowForm(this, img);
+                curtain.StartPosition = FormStartPosition.Manual;
+                curtain.Location = PointToScreen(new System.Drawing.Point(0, 0));
+                curtain.Show();
+                showForm = curtain;
                 img.StartPosition = FormStartPosition.Manual;
 
-                Point x;
-                x = new Point();
+                Point location = new Point();
                 // The picture window is centred on this form. Example: a form at X 100 and 902
                 // wide with a 400 px image gives 100 + 451 - 200 = 351.
-                x.X = Location.X + Width / 2 - pictureBox2.Image.Width / 2;
-                x.Y = Location.Y + Height / 2 - pictureBox2.Image.Height / 2;
-                img.Location = x;
+                location.X = Location.X + Width / 2 - pictureBox2.Image.Width / 2;
+                location.Y = Location.Y + Height / 2 - pictureBox2.Image.Height / 2;
+                img.Location = location;
 
                 img.Show();
                 img.FormClosed += new FormClosedEventHandler(img_FormClosed);
@@ -1119,11 +1116,10 @@ namespace MainForm
             // Next(1, 11) picks a number from 1 to 10 inclusive for the GIF file name.
             Random r = new Random();
             Image img = CompressHelper.GetImage("win" + r.Next(1, 11) + ".gif");
-            Point x;
-            x = new Point();
-            x.X = Location.X + Width / 2 - img.Width / 2;
-            x.Y = Location.Y + Height / 2 - img.Height / 2;
-            MainForm.Forms.frmGif gif = new Forms.frmGif(img, x);
+            Point location = new Point();
+            location.X = Location.X + Width / 2 - img.Width / 2;
+            location.Y = Location.Y + Height / 2 - img.Height / 2;
+            frmGif gif = new frmGif(img, location);
             // Choosing OK in the GIF dialog turns the animation off. The CheckedChanged handler
             // then saves that setting.
             if (gif.ShowDialog() == DialogResult.OK)
@@ -1178,11 +1174,10 @@ namespace MainForm
 
         private void ShowTips(Image img)
         {
-            Point p;
-            p = new Point();
-            p.X = Location.X + Width / 2 - img.Width / 2;
-            p.Y = Location.Y + Height / 2 - img.Height / 2;
-            MainForm.Forms.frmTip tip = new Forms.frmTip(img, p);
+            Point location = new Point();
+            location.X = Location.X + Width / 2 - img.Width / 2;
+            location.Y = Location.Y + Height / 2 - img.Height / 2;
+            frmTip tip = new frmTip(img, location);
             tip.Show();
         }
 

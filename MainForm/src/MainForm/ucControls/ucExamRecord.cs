@@ -26,30 +26,30 @@ namespace MainForm.ucControls
         {
             linkLabel1.Text = Confige.subject == Helper.Subject.One ? "科目一" : "科目四";
             treeExam.Nodes[0].Nodes.Clear();
-            int going = 0;
-            int problem = 0;
+            int passed = 0;
+            int failed = 0;
             for (int i = Confige.allExam.Count-1; i >= 0; --i)
             {
                 if (Confige.allExam.Count == 0) break;
-                string s = string.Format("{0} {1}", DateTime.Parse(Confige.allExam[i].date).ToString("yyyy-MM-dd HH:mm:ss"), Confige.allExam[i].exam_type == ExamRecord.ExamType.general ? "模拟考试" : "全真模式");
-                var nd = treeExam.Nodes[0].Nodes.Add(s);
+                string text = string.Format("{0} {1}", DateTime.Parse(Confige.allExam[i].date).ToString("yyyy-MM-dd HH:mm:ss"), Confige.allExam[i].exam_type == ExamRecord.ExamType.general ? "模拟考试" : "全真模式");
+                var node = treeExam.Nodes[0].Nodes.Add(text);
                 // A score of 90 or more counts as passed and is shown in green; 89 counts as
                 // failed and is shown in red.
                 if (Confige.allExam[i].source >= 90)
                 {
-                    ++going;
-                    nd.ForeColor = Color.Green;
+                    ++passed;
+                    node.ForeColor = Color.Green;
                 }
                 else
                 {
-                    ++problem;
-                    nd.ForeColor = Color.Red;
+                    ++failed;
+                    node.ForeColor = Color.Red;
                 }
             }
-            lblExamCount.Text = string.Format("考试次数{0}次，驾考标兵{1}次，马路杀手{2}次", Confige.allExam.Count, going, problem);
+            lblExamCount.Text = string.Format("考试次数{0}次，驾考标兵{1}次，马路杀手{2}次", Confige.allExam.Count, passed, failed);
             // For example, 3 passes out of 4 exams gives 0.75, shown as 75%. With no exams the
             // label shows 0% and nothing is divided.
-            lblPresent.Text = Confige.allExam.Count > 0 ? ((float)going / Confige.allExam.Count).ToString("P0") : "0%";
+            lblPresent.Text = Confige.allExam.Count > 0 ? ((float)passed / Confige.allExam.Count).ToString("P0") : "0%";
             treeExam.Nodes[0].Expand();
         }
 

@@ -132,7 +132,7 @@ namespace MainForm.ucControls
             Confige.Rec_S_T = "ch";
             Confige.UserRecord(FormTabIndex.Subject1and4, MehodDefine.prac_chapter);
             Confige.IsSaveRec = true;
-            KaoTi FromKaoTi;
+            KaoTi kaoTi;
             // Uses Confige.ChapterID and Confige.Rec_S_T as they stand after the UserRecord call
             // above. A practice window opens only after this lookup.
             DataTable dt = Confige.db.GetDataTable("select * from t_answer_record where chapter_id = " + Confige.ChapterID + " and create_uid = " + Confige.user_id + " and prac_type = '" + SqlText(Confige.Rec_S_T) + "'");
@@ -147,29 +147,28 @@ namespace MainForm.ucControls
                 if (result == DialogResult.No)
                 {
                     // int.Parse throws if the stored ques_id is empty or not a whole number.
-                    FromKaoTi = new KaoTi(title, int.Parse(dt.Rows[0]["ques_id"].ToString()));
-                    FromKaoTi.StartPosition = FormStartPosition.CenterScreen;
-                    FromKaoTi.ShowDialog();
-                    FromKaoTi.Dispose();
+                    kaoTi = new KaoTi(title, int.Parse(dt.Rows[0]["ques_id"].ToString()));
+                    kaoTi.StartPosition = FormStartPosition.CenterScreen;
+                    kaoTi.ShowDialog();
+                    kaoTi.Dispose();
                 }
                 else if (result == DialogResult.Yes)
                 {
-                    string SqlUpdate = "delete from t_answer_progress where prac_type = '{0}' and user_id = {1} and autocar_type = {2} and km_id = {3}";
                     // The enums are cast to byte so their numeric values, not their names, go into
                     // the SQL.
-                    string strSql = string.Format(SqlUpdate, SqlText(Confige.Rec_S_T), Confige.user_id, (byte)Confige.SelectCar, (byte)Confige.subject);
+                    string strSql = string.Format("delete from t_answer_progress where prac_type = '{0}' and user_id = {1} and autocar_type = {2} and km_id = {3}", SqlText(Confige.Rec_S_T), Confige.user_id, (byte)Confige.SelectCar, (byte)Confige.subject);
                     Confige.db.UpdateData(strSql);
-                    FromKaoTi = new KaoTi(title);
-                    FromKaoTi.StartPosition = FormStartPosition.CenterScreen;
-                    FromKaoTi.ShowDialog();
-                    FromKaoTi.Dispose();
+                    kaoTi = new KaoTi(title);
+                    kaoTi.StartPosition = FormStartPosition.CenterScreen;
+                    kaoTi.ShowDialog();
+                    kaoTi.Dispose();
                 }
                 return;
             }
-            FromKaoTi = new KaoTi(title);
-            FromKaoTi.StartPosition = FormStartPosition.CenterScreen;
-            FromKaoTi.ShowDialog();
-            FromKaoTi.Dispose();
+            kaoTi = new KaoTi(title);
+            kaoTi.StartPosition = FormStartPosition.CenterScreen;
+            kaoTi.ShowDialog();
+            kaoTi.Dispose();
         }
 
         /// <summary>

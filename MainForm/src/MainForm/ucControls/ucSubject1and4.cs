@@ -120,7 +120,7 @@ namespace MainForm.ucControls
 				Confige.IsSaveRec = true;
 				Confige.Rec_S_T = "s";
 				Confige.ChapterID = 0;
-				string text = Confige.subjectString + " 顺序练习!";
+				string title = Confige.subjectString + " 顺序练习!";
 				DataTable dataTable = Confige.db.GetDataTable("select * from t_answer_record where km_id = " + (byte)Confige.subject + " and create_uid = " + Confige.user_id + " and prac_type = '" + Confige.Rec_S_T + "'");
 				if (dataTable.Rows.Count > 0)
 				{
@@ -129,7 +129,7 @@ namespace MainForm.ucControls
 					msgBox.Dispose();
 					if (dialogResult == DialogResult.No)
 					{
-						KaoTi kaoTi = new KaoTi(Confige.SelectCarString + "   " + text, int.Parse(dataTable.Rows[0]["ques_id"].ToString()));
+						KaoTi kaoTi = new KaoTi(Confige.SelectCarString + "   " + title, int.Parse(dataTable.Rows[0]["ques_id"].ToString()));
 						kaoTi.StartPosition = FormStartPosition.CenterScreen;
 						kaoTi.ShowDialog();
 						kaoTi.Dispose();
@@ -137,15 +137,10 @@ namespace MainForm.ucControls
 					}
 					if (dialogResult == DialogResult.Yes)
 					{
-						string text2 = string.Format("delete from t_answer_progress where prac_type = '{0}' and user_id = {1} and autocar_type = {2} and km_id = {3}", new object[]
-						{
-	Confige.Rec_S_T,
-	Confige.user_id,
-	(byte)Confige.SelectCar,
-	(byte)Confige.subject
-						});
-						Confige.db.UpdateData(text2);
-						KaoTi kaoTi = new KaoTi(Confige.SelectCarString + "   " + text);
+						string sql = string.Format("delete from t_answer_progress where prac_type = '{0}' and user_id = {1} and autocar_type = {2} and km_id = {3}",
+							Confige.Rec_S_T, Confige.user_id, (byte)Confige.SelectCar, (byte)Confige.subject);
+						Confige.db.UpdateData(sql);
+						KaoTi kaoTi = new KaoTi(Confige.SelectCarString + "   " + title);
 						kaoTi.StartPosition = FormStartPosition.CenterScreen;
 						kaoTi.ShowDialog();
 						kaoTi.Dispose();
@@ -154,7 +149,7 @@ namespace MainForm.ucControls
 				}
 				else
 				{
-					KaoTi kaoTi = new KaoTi(Confige.SelectCarString + "   " + text);
+					KaoTi kaoTi = new KaoTi(Confige.SelectCarString + "   " + title);
 					kaoTi.StartPosition = FormStartPosition.CenterScreen;
 					kaoTi.ShowDialog();
 					kaoTi.Dispose();
@@ -171,8 +166,7 @@ namespace MainForm.ucControls
 					Confige.temp.Clear();
 				}
 				Confige.IsSaveRec = false;
-				string text = string.Empty;
-				text = Confige.SelectCarString + " " + Confige.subjectString + " 随机练习";
+				string title = Confige.SelectCarString + " " + Confige.subjectString + " 随机练习";
 				Confige.temp = Confige.db.GetQuestions(global::Helper.SQLHelper.Question);
 				Random random = new Random((int)DateTime.Now.Ticks);
 				for (int i = 0; i < Confige.temp.Count; i++)
@@ -183,7 +177,7 @@ namespace MainForm.ucControls
 					Confige.temp[index] = Confige.temp[index2];
 					Confige.temp[index2] = questionTabel;
 				}
-				KaoTi kaoTi = new KaoTi(text);
+				KaoTi kaoTi = new KaoTi(title);
 				kaoTi.StartPosition = FormStartPosition.CenterScreen;
 				kaoTi.ShowDialog();
 				kaoTi.Dispose();
@@ -211,8 +205,8 @@ namespace MainForm.ucControls
 				}
 				Confige.temp = Confige.db.GetQuestions(global::Helper.SQLHelper.Question);
 				Random random = new Random((int)DateTime.Now.Ticks);
-				int num = (Confige.subject == global::Helper.Subject.One) ? 100 : 50;
-				for (int i = Confige.temp.Count - num, num2 = 0; num2 < i; num2++)
+				int examCount = (Confige.subject == global::Helper.Subject.One) ? 100 : 50;
+				for (int surplus = Confige.temp.Count - examCount, removed = 0; removed < surplus; removed++)
 				{
 					int index = random.Next(0, Confige.temp.Count);
 					Confige.temp.RemoveAt(index);
