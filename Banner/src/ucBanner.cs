@@ -17,9 +17,9 @@ namespace Banner
         #region 变量定义
         private event OnBannerClick bannerClick = null;
         /// <summary>
-        /// Index of the next image to show; only i % 4 is used.
+        /// Index of the next image to show; only nextBanner % 4 is used.
         /// </summary>
-        int i = 0;
+        int nextBanner = 0;
         #endregion
         /// <summary>
         /// Banner广告点击事件
@@ -42,8 +42,8 @@ namespace Banner
             index2.Tag = 1;
             index3.Tag = 2;
             index4.Tag = 3;
-            // Shows banner1 at once and leaves i at 1; otherwise the designer image stays for the
-            // first five seconds.
+            // Shows banner1 at once and leaves nextBanner at 1; otherwise the designer image stays
+            // for the first five seconds.
             trm_Tick(null, new EventArgs());
         }
         private void trm_Tick(object sender, EventArgs e)
@@ -52,7 +52,7 @@ namespace Banner
             InitIndex();
             // Each resource read makes a new bitmap, so the one it replaces is released below.
             System.Drawing.Image shown = pictureBox1.Image;
-            switch (i % 4)
+            switch (nextBanner % 4)
             {
                 case 0:
                     pictureBox1.Image = global::Banner.Properties.Resources.banner1;
@@ -77,7 +77,7 @@ namespace Banner
             {
                 shown.Dispose();
             }
-            i++;
+            nextBanner++;
 
         }
         private void InitIndex()
@@ -92,8 +92,8 @@ namespace Banner
         {
             PictureBox index = (PictureBox)sender;
             // The dot's Tag holds 0 to 3 from the constructor; the tick then shows that image and
-            // moves i past it.
-            i = int.Parse(index.Tag.ToString());
+            // moves nextBanner past it.
+            nextBanner = int.Parse(index.Tag.ToString());
             trm_Tick(timer1, e);
             // Restarting the timer gives the chosen image a full five seconds before the next
             // change.
@@ -115,13 +115,13 @@ namespace Banner
         }
 
         /// <summary>
-        /// The counter already points one past the image on screen, so after banner1 is shown i is
-        /// 1 and (1 + 3) % 4 gives 0, the first name.
+        /// The counter already points one past the image on screen, so after banner1 is shown
+        /// nextBanner is 1 and (1 + 3) % 4 gives 0, the first name.
         /// </summary>
         private string GetBannerString()
         {
-            // i 在显示后已自增，当前显示的是前一个
-            switch ((i + 3) % 4)
+            // nextBanner 在显示后已自增，当前显示的是前一个
+            switch ((nextBanner + 3) % 4)
             {
                 case 0:
                     return "手机端";

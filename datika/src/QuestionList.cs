@@ -17,7 +17,7 @@ namespace datika
 
         private int startx = 15, starty = 5,width=40,height=30,rowcount=20;
 
-        private Brush selectBrush, rightBrush, wrongBrush, normalBursh , rightPen, wrongPen;
+        private Brush selectBrush, rightBrush, wrongBrush, normalBursh , rightTextBrush, wrongTextBrush;
         private Pen normalPen;
         private Font normalFont;
         private Font AnswerFont;
@@ -112,8 +112,8 @@ namespace datika
             rightBrush = new SolidBrush(Color.FromArgb(167, 224, 176));
             wrongBrush = new SolidBrush(Color.FromArgb(227, 181, 184));
 
-            rightPen = new SolidBrush(Color.FromArgb(88, 149, 97));
-            wrongPen = new SolidBrush(Color.FromArgb(133, 78, 81));
+            rightTextBrush = new SolidBrush(Color.FromArgb(88, 149, 97));
+            wrongTextBrush = new SolidBrush(Color.FromArgb(133, 78, 81));
 
             normalPen = new Pen(Color.Black);
 
@@ -165,11 +165,11 @@ namespace datika
                 //answer
                 if (_cell[i].State == QuestionList.CellState.Right)
                 {
-                    e.Graphics.DrawString(_cell[i].Answer, AnswerFont, rightPen, GetAnswerPosition(_cell[i]));
+                    e.Graphics.DrawString(_cell[i].Answer, AnswerFont, rightTextBrush, GetAnswerPosition(_cell[i]));
                 }
                 else if (_cell[i].State == QuestionList.CellState.Wrong)
                 {
-                    e.Graphics.DrawString(_cell[i].Answer, AnswerFont, wrongPen, GetAnswerPosition(_cell[i]));
+                    e.Graphics.DrawString(_cell[i].Answer, AnswerFont, wrongTextBrush, GetAnswerPosition(_cell[i]));
                 }
                 else
                 {
@@ -260,8 +260,7 @@ namespace datika
 
         private PointF GetAnswerPosition(Cell cell)
         {
-            PointF point;
-            point =  new PointF(cell.Location.X-1, cell.Location.Bottom - 3);
+            PointF point = new PointF(cell.Location.X-1, cell.Location.Bottom - 3);
             // Lifts the text by the font size in points, so it sits above the cell's bottom edge.
             point.Y -= AnswerFont.Size;
             // The two symbols are checked first, so they get offset 9 rather than the 13 used for
@@ -371,7 +370,7 @@ namespace datika
             }
             if (disposing)
             {
-                foreach (IDisposable gdi in new IDisposable[] { selectBrush, rightBrush, wrongBrush, normalBursh, rightPen, wrongPen, normalPen, normalFont, AnswerFont })
+                foreach (IDisposable gdi in new IDisposable[] { selectBrush, rightBrush, wrongBrush, normalBursh, rightTextBrush, wrongTextBrush, normalPen, normalFont, AnswerFont })
                 {
                     gdi.Dispose();
                 }

@@ -50,9 +50,9 @@ namespace MainForm.ucControls
                 if (m_CanAnimate)
                 {
                     /// Returns a specified property item from this image.
-                    System.Drawing.Imaging.PropertyItem items = value.GetPropertyItem(PropertyTagFrameDelay);
+                    System.Drawing.Imaging.PropertyItem delayItem = value.GetPropertyItem(PropertyTagFrameDelay);
                     // Gets the raw frame delay data as an array of bytes.
-                    byte[] bts = items.Value;
+                    byte[] delays = delayItem.Value;
 
                     //initializes a new instance of the FrameDimension class with the specified GUID.    
                     m_FrameDimension = new System.Drawing.Imaging.FrameDimension(value.FrameDimensionsList[0]);
@@ -67,7 +67,7 @@ namespace MainForm.ucControls
                         // The delay property packs one 4-byte integer per frame, in hundredths of
                         // a second. Frame k starts at byte k * 4, so frame 2 is read from bytes 8
                         // to 11.
-                        m_FrameDelay[k] = System.BitConverter.ToInt32(bts, k * 4);
+                        m_FrameDelay[k] = System.BitConverter.ToInt32(delays, k * 4);
                     }
 
                     //save the frames into the m_Frames[] array.
@@ -169,7 +169,7 @@ namespace MainForm.ucControls
                     if (!this.Pause)
                     {
                         //Invokes the GUI thread and change GIF image frame
-                        m_SyncContext.Post(new System.Threading.SendOrPostCallback(SetTextSafePost), null);
+                        m_SyncContext.Post(new System.Threading.SendOrPostCallback(DrawFrameSafePost), null);
                         // Delays are stored in hundredths of a second, so a stored 5 gives a 50 ms
                         // sleep.
                         System.Threading.Thread.Sleep(m_FrameDelay[CurrentFrame] * 10);
@@ -190,7 +190,7 @@ namespace MainForm.ucControls
         /// Change the GIF image frame
         /// </summary>
         /// <param name="obj"></param>
-        private void SetTextSafePost(object obj)
+        private void DrawFrameSafePost(object obj)
         {
             // Draws straight onto the control surface. Paint does not redraw this frame while
             // playing.
