@@ -140,8 +140,8 @@ namespace MainForm.Helper
 
                 // This property holds one 32-bit delay per frame, in hundredths of a second. Frame
                 // i starts at byte i * 4, so frame 2 reads bytes 8 to 11.
-                System.Drawing.Imaging.PropertyItem pItems = gif.GetPropertyItem(PropertyTagFrameDelay);
-                byte[] vals = pItems.Value;
+                System.Drawing.Imaging.PropertyItem delayItem = gif.GetPropertyItem(PropertyTagFrameDelay);
+                byte[] delays = delayItem.Value;
 
                 m_FrameDimension = new FrameDimension(gif.FrameDimensionsList[0]);
                 m_FrameCount = gif.GetFrameCount(FrameDimension.Time);
@@ -150,7 +150,7 @@ namespace MainForm.Helper
 
                 for (int i = 0; i <= m_FrameCount - 1; i++)
                 {
-                    m_FrameDelay[i] = BitConverter.ToInt32(vals, i * 4);
+                    m_FrameDelay[i] = BitConverter.ToInt32(delays, i * 4);
                 }
 
                 m_Frames = new Image[m_FrameCount];
